@@ -151,7 +151,7 @@ namespace License
 						{
 							rKey = getRegKeyFromCurrentUser("");
 							//delete all old keys
-							rKey.DeleteSubKeyTree("Recent Files");
+							rKey.DeleteSubKeyTree("Recent Files", false);
 							rKey.Close();
 
 							rKey = getRegKeyFromCurrentUser("Recent Files\\a");

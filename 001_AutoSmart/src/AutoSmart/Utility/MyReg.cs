@@ -180,9 +180,8 @@ namespace AutoSmart.Utility
                 {
                     this.rKey = this.getRegKeyFromCurrentUser("");
                     // The old tree is deleted first so a shorter list leaves no stale
-                    // higher-numbered entries behind; if the tree does not exist this throws and
-                    // nothing is written.
-                    this.rKey.DeleteSubKeyTree("Recent Files");
+                    // higher-numbered entries behind; a missing tree is no error.
+                    this.rKey.DeleteSubKeyTree("Recent Files", false);
                     this.rKey.Close();
                     this.rKey = this.getRegKeyFromCurrentUser("Recent Files\\a");
                     int num = 0;

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AutoSmart.Tests
+{
+    /// <summary>
+    /// Answers the modal windows an action opens: each newly shown window is handed, in order, to
+    /// the next handler, which fills it in and closes it.
+    /// </summary>
+    static class Ui
+    {
+        public static List<string> Run(Action action, params Action<Form>[] handlers)
+        {
+            var seen = new List<string>();
+            var queue = new Queue<Action<Form>>(handlers);
+            Form handled = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (handled != null && !handled.Visible) handled = null;
+                if (top == null || top == handled || queue.Count == 0) return;
+                handled = top;
+                seen.Add(top.Text);
+                queue.Dequeue()(top);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            Assert.Empty(queue);
+            return seen;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        public static void Close(Form form, DialogResult result)
+        {
+            form.DialogResult = result;
+        }
+    }
+}
