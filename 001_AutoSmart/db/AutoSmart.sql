@@ -312,7 +312,7 @@ GO
 CREATE VIEW inv_contacts_v AS
 SELECT contact_id, contact_type, business_name, first_name, middle_name, last_name, address1, address2, city, state, country, zip,
     Designation, email, phone_no, fax_no, cell_no, other_no, reference_by, created_by, created_date, updated_by, updated_date,
-    CONCAT(first_name, N' ', last_name) AS Name, tax, enabled
+    CASE WHEN last_name IS NULL OR last_name = N'' THEN first_name ELSE CONCAT(first_name, N' ', last_name) END AS Name, tax, enabled
 FROM inv_contacts
 GO
 -- The vehicle: stock number auto_id, purchase, sale (a vehicle is sold once it has a customer),

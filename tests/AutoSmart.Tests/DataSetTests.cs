@@ -117,6 +117,14 @@ namespace AutoSmart.Tests
                 + "VALUES (N'DS-1', N'1HGCM8263', N'HON', N'02', N'CP', N'RD', 2011, N'AV', N'LT')");
 
             var ds = new AutoSmartDataSet { EnforceConstraints = false };
+            // A customer no longer enabled leaves the sales screen's list but is still found by ID.
+            db.Scalar("UPDATE inv_contacts SET enabled = 0 WHERE contact_id = " + other);
+            new inv_contactsTableAdapter().FillCustomer(ds.inv_contacts);
+            Assert.Contains(customer.ToString(), Column(ds.inv_contacts, "contact_id"));
+            Assert.DoesNotContain(other.ToString(), Column(ds.inv_contacts, "contact_id"));
+            new inv_contacts_vTableAdapter().FillDisabledCustomer(ds.inv_contacts_v, other);
+            Assert.Equal("Other", ds.inv_contacts_v[0]["Name"]);
+
             var details = new inv_auto_detailsTableAdapter();
             details.FillByID(ds.inv_auto_details, "DS-1");
             DataRow car = ds.inv_auto_details[0];
