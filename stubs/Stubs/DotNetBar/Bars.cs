@@ -222,7 +222,7 @@ namespace DevComponents.DotNetBar
             Office2007ColorTable c = Draw.Colors;
             Draw.Fill(e.Graphics, ClientRectangle, c.Caption, Draw.Darker(c.Caption), 90);
             if (CaptionVisible)
-                Draw.Text(e.Graphics, System.Text.RegularExpressions.Regex.Replace(titleText ?? "", "<[^>]*>", ""), Font, c.CaptionText,
+                Draw.Text(e.Graphics, Draw.Plain(titleText), Font, c.CaptionText,
                     new Rectangle(0, 0, ClientSize.Width, CaptionHeight), StringAlignment.Center);
         }
     }

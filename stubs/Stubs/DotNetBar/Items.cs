@@ -5,7 +5,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -54,8 +53,7 @@ namespace DevComponents.DotNetBar
     public abstract class BaseItem
     {
         private string name, text, tooltip;
-        private bool beginGroup;
-        private bool visible = true, enabled = true, expanded;
+        private bool visible = true, enabled = true, expanded, beginGroup;
         private Image image;
         internal Control view;
         internal ToolStripItem menuItem;
@@ -107,8 +105,7 @@ namespace DevComponents.DotNetBar
         public event EventHandler Click;
         public event EventHandler ExpandChange;
 
-        /// <summary>The text without its markup tags (&lt;b&gt;, &lt;font ...&gt;); mnemonics stay.</summary>
-        internal string PlainText { get { return Regex.Replace(text ?? "", "<[^>]*>", ""); } }
+        internal string PlainText { get { return Draw.Plain(text); } }
 
         internal virtual bool HasPopup { get { return SubItems.Count > 0; } }
 

@@ -4,6 +4,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Rendering;
 
@@ -124,6 +125,12 @@ namespace DevComponents.DotNetBar
         internal static Color Pick(Color color, eColorSchemePart part)
         {
             return color.IsEmpty ? Colors.Part(part) : color;
+        }
+
+        /// <summary>The text without its markup tags (&lt;b&gt;, &lt;font ...&gt;); mnemonics stay.</summary>
+        internal static string Plain(string text)
+        {
+            return Regex.Replace(text ?? "", "<[^>]*>", "");
         }
 
         internal static Color Darker(Color c)
