@@ -325,6 +325,7 @@ namespace SqlServerStandIn
                 else if (k.Op(")")) depth--;
                 else if (k.U == "CASE") cases++;
                 else if (k.U == "END" && cases > 0) cases--;
+                else if (k.U == "VALUES" && depth == 0) select = true;
                 else if (depth == 0 && cases == 0 && (k.Op(";") || Heads.Contains(k.U)))
                 {
                     if (head == "INSERT" && k.U == "SELECT" && !select) select = true;
@@ -466,6 +467,7 @@ namespace SqlServerStandIn
         void Sql(List<Tk> t)
         {
             string h = t[0].U;
+            if (h == "SELECT" && t.Count > 2 && t[1].K == 'v' && t[2].Op("=")) throw new SqlError("SELECT @v = ... is not supported: use SET @v = (SELECT ...).");
             var cols = new List<Col>();
             var rows = new List<object[]>();
             int changes = Step(Translate(t), cols, rows);
@@ -610,7 +612,8 @@ namespace SqlServerStandIn
                     case "SCOPE_IDENTITY": sb.Append(identity ?? "NULL"); i += 2; continue;
                     case "ISNULL": sb.Append("ifnull"); continue;
                 }
-                sb.Append(k.V);
+                if (i > 0 && t[i - 1].U == "AS" && k.U != "SELECT") sb.Append('"').Append(k.V).Append('"');
+                else sb.Append(k.V);
                 if (i == 0 && k.U == "INSERT" && t[1].U != "INTO") sb.Append(" INTO");
                 if (i == 0 && k.U == "DELETE" && t[1].U != "FROM") sb.Append(" FROM");
             }
