@@ -425,7 +425,7 @@ namespace SqlServerStandIn
                     con = c;
                     o.EnvStr(1, t[1].V, Db);
                     Db = t[1].V;
-                    o.Done(0xFD, 1, 0, 0);
+                    o.Done(inProc ? 0xFF : 0xFD, 1, 0, 0);
                     return;
                 case "BACKUP": case "RESTORE": Backup(t); return;
                 case "proc": CreateProc(t); return;
@@ -503,7 +503,7 @@ namespace SqlServerStandIn
             Step("SELECT 1 FROM __proc WHERE name = ?", null, rows, p.Name);
             if (rows.Count > 0) throw new SqlError(2714, "There is already an object named '" + p.Name + "' in the database.");
             Step("INSERT INTO __proc(name, src) VALUES (?, ?)", null, null, p.Name, text.Substring(t[0].P));
-            o.Done(0xFD, 1, 0, 0);
+            o.Done(inProc ? 0xFF : 0xFD, 1, 0, 0);
         }
 
         /// <summary>BACKUP DATABASE name TO DISK = file [WITH ...] and RESTORE DATABASE name FROM DISK = file [WITH ...].</summary>
@@ -542,7 +542,7 @@ namespace SqlServerStandIn
                     string type = d[1].V.ToUpperInvariant();
                     int j = 2;
                     r.Add(d[0]);
-                    r.Add(ident ? new Tk('w', "INTEGER") : d[1]);
+                    r.Add(new Tk('w', ident ? "INTEGER" : d[1].V));
                     if (j < d.Count && d[j].Op("("))
                     {
                         int e = d.FindIndex(j, k => k.Op(")"));
@@ -637,7 +637,7 @@ namespace SqlServerStandIn
         {
             sqlite3 db = con.Handle;
             if (raw.sqlite3_prepare_v2(db, sql, out sqlite3_stmt st, out string _) != raw.SQLITE_OK)
-                throw new SqlError(raw.sqlite3_errmsg(db).utf8_to_string());
+                throw Error(db);
             using (st)
             {
                 for (int p = 1, a = 0; p <= raw.sqlite3_bind_parameter_count(st); p++)
@@ -664,9 +664,16 @@ namespace SqlServerStandIn
                     }
                     rows.Add(row);
                 }
-                if (r != raw.SQLITE_DONE) throw new SqlError(raw.sqlite3_errmsg(db).utf8_to_string());
+                if (r != raw.SQLITE_DONE) throw Error(db);
                 return raw.sqlite3_changes(db);
             }
+        }
+
+        /// <summary>SQLite's message with SQL Server's number for missing tables and broken constraints.</summary>
+        static SqlError Error(sqlite3 db)
+        {
+            string m = raw.sqlite3_errmsg(db).utf8_to_string();
+            return new SqlError(m.StartsWith("no such table") ? 208 : m.StartsWith("FOREIGN KEY") ? 547 : m.StartsWith("UNIQUE") ? 2627 : m.StartsWith("NOT NULL") ? 515 : 50000, m);
         }
 
         /// <summary>A column's TDS type: from its declared type (also through views), else from its values.</summary>
