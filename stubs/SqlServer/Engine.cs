@@ -325,6 +325,7 @@ namespace SqlServerStandIn
                 else if (k.Op(")")) depth--;
                 else if (k.U == "CASE") cases++;
                 else if (k.U == "END" && cases > 0) cases--;
+                else if (k.U == "VALUES" && depth == 0) select = true;
                 else if (depth == 0 && cases == 0 && (k.Op(";") || Heads.Contains(k.U)))
                 {
                     if (head == "INSERT" && k.U == "SELECT" && !select) select = true;
@@ -424,7 +425,7 @@ namespace SqlServerStandIn
                     con = c;
                     o.EnvStr(1, t[1].V, Db);
                     Db = t[1].V;
-                    o.Done(0xFD, 1, 0, 0);
+                    o.Done(inProc ? 0xFF : 0xFD, 1, 0, 0);
                     return;
                 case "BACKUP": case "RESTORE": Backup(t); return;
                 case "proc": CreateProc(t); return;
@@ -466,6 +467,7 @@ namespace SqlServerStandIn
         void Sql(List<Tk> t)
         {
             string h = t[0].U;
+            if (h == "SELECT" && t.Count > 2 && t[1].K == 'v' && t[2].Op("=")) throw new SqlError("SELECT @v = ... is not supported: use SET @v = (SELECT ...).");
             var cols = new List<Col>();
             var rows = new List<object[]>();
             int changes = Step(Translate(t), cols, rows);
@@ -501,7 +503,7 @@ namespace SqlServerStandIn
             Step("SELECT 1 FROM __proc WHERE name = ?", null, rows, p.Name);
             if (rows.Count > 0) throw new SqlError(2714, "There is already an object named '" + p.Name + "' in the database.");
             Step("INSERT INTO __proc(name, src) VALUES (?, ?)", null, null, p.Name, text.Substring(t[0].P));
-            o.Done(0xFD, 1, 0, 0);
+            o.Done(inProc ? 0xFF : 0xFD, 1, 0, 0);
         }
 
         /// <summary>BACKUP DATABASE name TO DISK = file [WITH ...] and RESTORE DATABASE name FROM DISK = file [WITH ...].</summary>
@@ -540,7 +542,7 @@ namespace SqlServerStandIn
                     string type = d[1].V.ToUpperInvariant();
                     int j = 2;
                     r.Add(d[0]);
-                    r.Add(ident ? new Tk('w', "INTEGER") : d[1]);
+                    r.Add(new Tk('w', ident ? "INTEGER" : d[1].V));
                     if (j < d.Count && d[j].Op("("))
                     {
                         int e = d.FindIndex(j, k => k.Op(")"));
@@ -610,7 +612,8 @@ namespace SqlServerStandIn
                     case "SCOPE_IDENTITY": sb.Append(identity ?? "NULL"); i += 2; continue;
                     case "ISNULL": sb.Append("ifnull"); continue;
                 }
-                sb.Append(k.V);
+                if (i > 0 && t[i - 1].U == "AS" && k.U != "SELECT") sb.Append('"').Append(k.V).Append('"');
+                else sb.Append(k.V);
                 if (i == 0 && k.U == "INSERT" && t[1].U != "INTO") sb.Append(" INTO");
                 if (i == 0 && k.U == "DELETE" && t[1].U != "FROM") sb.Append(" FROM");
             }
@@ -634,7 +637,7 @@ namespace SqlServerStandIn
         {
             sqlite3 db = con.Handle;
             if (raw.sqlite3_prepare_v2(db, sql, out sqlite3_stmt st, out string _) != raw.SQLITE_OK)
-                throw new SqlError(raw.sqlite3_errmsg(db).utf8_to_string());
+                throw Error(db);
             using (st)
             {
                 for (int p = 1, a = 0; p <= raw.sqlite3_bind_parameter_count(st); p++)
@@ -661,9 +664,16 @@ namespace SqlServerStandIn
                     }
                     rows.Add(row);
                 }
-                if (r != raw.SQLITE_DONE) throw new SqlError(raw.sqlite3_errmsg(db).utf8_to_string());
+                if (r != raw.SQLITE_DONE) throw Error(db);
                 return raw.sqlite3_changes(db);
             }
+        }
+
+        /// <summary>SQLite's message with SQL Server's number for missing tables and broken constraints.</summary>
+        static SqlError Error(sqlite3 db)
+        {
+            string m = raw.sqlite3_errmsg(db).utf8_to_string();
+            return new SqlError(m.StartsWith("no such table") ? 208 : m.StartsWith("FOREIGN KEY") ? 547 : m.StartsWith("UNIQUE") ? 2627 : m.StartsWith("NOT NULL") ? 515 : 50000, m);
         }
 
         /// <summary>A column's TDS type: from its declared type (also through views), else from its values.</summary>
