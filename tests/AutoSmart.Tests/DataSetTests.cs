@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Windows.Forms;
 using AutoSmart.AutoSmartDataSetTableAdapters;
+using AutoSmart.Utility;
 using Xunit;
 
 namespace AutoSmart.Tests
@@ -166,6 +168,32 @@ namespace AutoSmart.Tests
             Assert.Equal(1, ds.inv_auto_details.Count);
             Assert.Equal(DBNull.Value, ds.inv_auto_details[0]["customer_id1"]);
             Assert.Equal(DBNull.Value, ds.inv_auto_details[0]["sale_price"]);
+        }
+
+        [Fact]
+        public void PopulateFilterFillsSearchCombosWithAllFirst()
+        {
+            int vendor = Convert.ToInt32(db.Scalar("INSERT INTO inv_contacts (contact_type, first_name) VALUES (N'V', N'Vera'); SELECT SCOPE_IDENTITY()"));
+            db.Scalar("INSERT INTO inv_auto_details (auto_id, auto_vin_no, auto_maker, auto_model, auto_year, auto_status, auto_location, vendor_id) "
+                + "VALUES (N'PF-1', N'PF123', N'TOY', N'01', 1999, N'AV', N'LT', " + vendor + ")");
+            var cmb = new ComboBox();
+            new Form().Controls.Add(cmb);
+            Func<string[]> codes = () => cmb.Items.Cast<DataRowView>().Select(r => r["Code"].ToString()).ToArray();
+
+            // The shared DataSet keeps its constraints on until FillYear turns them off.
+            PopulateFilter.FillMaker(cmb);
+            Assert.Equal("ALL", codes()[0]);
+            Assert.Contains("TOY", codes());
+            PopulateFilter.FillModel(cmb, "TOY");
+            Assert.Equal(new[] { "ALL", "01", "02" }, codes());
+            PopulateFilter.FillVendor(cmb);
+            Assert.Contains(vendor.ToString(), codes());
+            PopulateFilter.FillCustomer(cmb);
+            Assert.DoesNotContain(vendor.ToString(), codes());
+            PopulateFilter.FillLocation(cmb);
+            Assert.Equal("SO", codes().Last());
+            PopulateFilter.FillYear(cmb);
+            Assert.Contains("1999", codes());
         }
     }
 }
