@@ -474,3 +474,14 @@ GO
 INSERT INTO inv_cost_listing (cost_code, cost_desc, cost_rate, created_by) VALUES
     (N'OIL', N'Oil Change', 40, N'admin'), (N'DET', N'Detailing', 120, N'admin'), (N'TIR', N'Tires', 400, N'admin')
 GO
+
+-- ==== Auto Sales dialogs ====
+
+-- ==== Setup lists ====
+
+-- ==== Reports ====
+
+-- ==== Purchase, maintenance and users ====
+
+-- ==== Start ====
+

@@ -25,7 +25,10 @@ namespace AutoSmart.Tests
                 if (top == null || top == handled || queue.Count == 0) return;
                 handled = top;
                 seen.Add(top.Text);
-                queue.Dequeue()(top);
+                // Run the handler outside the tick: a window it opens runs its own loop, in which the
+                // timer must go on ticking.
+                Action<Form> handler = queue.Dequeue();
+                top.BeginInvoke((Action)(() => handler(top)));
             };
             timer.Start();
             try { action(); }

@@ -250,4 +250,9 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
     public class invoice_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(invoice_vDataTable t) => Query(t, "SELECT * FROM invoice_v");
     }
+
+    public class UserTableAdapter : AutoSmartTableAdapter {
+        internal const string Select = "SELECT u.username, u.password, u.role, r.Name AS RoleName FROM [User] u INNER JOIN Role r ON r.ID = u.role ";
+        public int FillByUsername(UserDataTable t, string username) => Query(t, Select + "WHERE u.username = @username", "@username", username);
+    }
 }
