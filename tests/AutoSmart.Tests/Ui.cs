@@ -4,6 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows are global to the process (Application.OpenForms), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AutoSmart.Tests
 {
     /// <summary>

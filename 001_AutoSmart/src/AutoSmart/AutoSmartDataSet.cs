@@ -12,16 +12,10 @@ namespace AutoSmart {
 
         public AutoSmartDataSet() {
             this.DataSetName = "AutoSmartDataSet";
-            this.Tables.AddRange(new DataTable[] {
-                new inv_cost_listingDataTable(), new inv_auto_costsDataTable(), new inv_parametersDataTable(),
-                new inv_auto_category_vDataTable(), new inv_auto_color_vDataTable(), new inv_auto_reference_vDataTable(),
-                new inv_auto_state_vDataTable(), new inv_auto_status_vDataTable(), new inv_auto_year_vDataTable(),
-                new inv_auto_details_vDataTable(), new UserDataTable(), new RoleDataTable(), new invoice_vDataTable(),
-                new inv_auto_detailsDataTable(), new SearchAutoDetailsDataTable(), new inv_contactsDataTable(),
-                new searchContactsDataTable(), new MaxIDDataTable(), new inv_contacts_vDataTable(), new SalesTaxDataTable(),
-                new ClosedByDataTable(), new inv_auto_payment_vDataTable(), new inv_auto_maker_vDataTable(),
-                new inv_auto_modelsDataTable(), new inv_auto_location_vDataTable(), new inv_auto_country_vDataTable(),
-                new inv_contact_type_vDataTable(), new inv_auto_models_vDataTable() });
+            // Every table class nested here (in any part of this class) is one table of the set.
+            foreach (Type t in typeof(AutoSmartDataSet).GetNestedTypes())
+                if (typeof(DataTable).IsAssignableFrom(t) && !t.IsGenericTypeDefinition)
+                    this.Tables.Add((DataTable)Activator.CreateInstance(t));
             this.Relations.Add(new DataRelation("FK_User_Role", Role.IDColumn, User.roleColumn, false));
             this.Relations.Add(new DataRelation("FK_inv_auto_costs_inv_cost_listing", inv_cost_listing.cost_codeColumn, inv_auto_costs.cost_codeColumn, false));
         }
