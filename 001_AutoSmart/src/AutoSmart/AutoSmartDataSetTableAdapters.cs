@@ -94,29 +94,29 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
         }
     }
 
-    public class inv_auto_reference_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_reference_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_reference_vDataTable t) => Query(t, "SELECT * FROM inv_auto_reference_v ORDER BY reference_name");
     }
 
-    public class ClosedByTableAdapter : AutoSmartTableAdapter {
+    public partial class ClosedByTableAdapter : AutoSmartTableAdapter {
         public int Fill(ClosedByDataTable t) => Query(t, "SELECT reference_by, reference_name FROM inv_auto_reference_v ORDER BY reference_name");
     }
 
-    public class inv_auto_maker_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_maker_vTableAdapter : AutoSmartTableAdapter {
         public int FillMaker(inv_auto_maker_vDataTable t) => Query(t, "SELECT * FROM inv_auto_maker_v ORDER BY maker_desc");
     }
 
-    public class inv_auto_modelsTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_modelsTableAdapter : AutoSmartTableAdapter {
         private const string Select = "SELECT auto_maker, auto_model, model_desc FROM inv_auto_models_v ";
         public int Fill(inv_auto_modelsDataTable t) => Query(t, Select + "ORDER BY model_desc");
         public int FillByMaker(inv_auto_modelsDataTable t, string maker) => Query(t, Select + "WHERE auto_maker = @maker ORDER BY model_desc", "@maker", maker);
     }
 
-    public class inv_auto_models_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_models_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_models_vDataTable t) => Query(t, "SELECT * FROM inv_auto_models_v ORDER BY maker_desc, model_desc");
     }
 
-    public class inv_auto_category_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_category_vTableAdapter : AutoSmartTableAdapter {
         private const string Select = "SELECT category_code, category_desc, enabled, date_effective, date_ineffective, created_by, created_date, "
             + "updated_by, updated_date, enabled1 FROM inv_auto_category_v ";
         public int Fill(inv_auto_category_vDataTable t) => Query(t, Select + "ORDER BY category_desc");
@@ -124,38 +124,38 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
             Query(t, Select + "WHERE auto_model = @model AND auto_maker = @maker ORDER BY category_desc", "@model", model, "@maker", maker);
     }
 
-    public class inv_auto_color_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_color_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_color_vDataTable t) => Query(t, "SELECT * FROM inv_auto_color_v ORDER BY color_desc");
     }
 
-    public class inv_auto_status_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_status_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_status_vDataTable t) => Query(t, "SELECT * FROM inv_auto_status_v ORDER BY status_desc");
     }
 
     /// <summary>Locations with the sold location (described "Sold") last, as AutoSales expects.</summary>
-    public class inv_auto_location_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_location_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_location_vDataTable t) =>
             Query(t, "SELECT * FROM inv_auto_location_v ORDER BY CASE WHEN location_desc = N'Sold' THEN 1 ELSE 0 END, location_desc");
     }
 
-    public class inv_auto_state_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_state_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_state_vDataTable t) => Query(t, "SELECT * FROM inv_auto_state_v ORDER BY state_desc");
     }
 
-    public class inv_auto_country_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_country_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_country_vDataTable t) => Query(t, "SELECT * FROM inv_auto_country_v ORDER BY country_desc");
     }
 
-    public class inv_auto_payment_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_payment_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_auto_payment_vDataTable t) => Query(t, "SELECT * FROM inv_auto_payment_v ORDER BY payment_desc");
     }
 
-    public class inv_contact_type_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_contact_type_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(inv_contact_type_vDataTable t) => Query(t, "SELECT * FROM inv_contact_type_v ORDER BY contact_desc");
     }
 
     /// <summary>One family of the code lists (inv_parameters.parent_code) for the Parameter Listing report.</summary>
-    public class inv_parametersTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_parametersTableAdapter : AutoSmartTableAdapter {
         private int Family(inv_parametersDataTable t, string family) =>
             Query(t, "SELECT * FROM inv_parameters WHERE parent_code = @family ORDER BY parent_child, parameter_desc", "@family", family);
         public int FillCategories(inv_parametersDataTable t) => Family(t, "CATEGORY");
@@ -170,7 +170,7 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
     }
 
     /// <summary>Contacts with their display Name; active customers for the sales screen.</summary>
-    public class inv_contactsTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_contactsTableAdapter : AutoSmartTableAdapter {
         private const string Columns = "contact_type,business_name,first_name,middle_name,last_name,address1,address2,city,state,country,zip,"
             + "Designation,email,phone_no,fax_no,cell_no,other_no,reference_by,created_by,created_date,updated_by,updated_date";
         private const string Select = "SELECT contact_id, " + Columns + ", Name FROM inv_contacts_v ";
@@ -183,21 +183,21 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
         public int Delete(int contactId) => Execute("DELETE FROM inv_contacts WHERE contact_id = @contact_id", "@contact_id", contactId);
     }
 
-    public class inv_contacts_vTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_contacts_vTableAdapter : AutoSmartTableAdapter {
         public int FillDisabledCustomer(inv_contacts_vDataTable t, int customerId) =>
             Query(t, "SELECT * FROM inv_contacts_v WHERE contact_id = @contact_id", "@contact_id", customerId);
     }
 
-    public class SalesTaxTableAdapter : AutoSmartTableAdapter {
+    public partial class SalesTaxTableAdapter : AutoSmartTableAdapter {
         public int FillTaxByCustomer(SalesTaxDataTable t, int customerId) =>
             Query(t, "SELECT tax FROM inv_contacts WHERE contact_id = @contact_id", "@contact_id", customerId);
     }
 
-    public class MaxIDTableAdapter : AutoSmartTableAdapter {
+    public partial class MaxIDTableAdapter : AutoSmartTableAdapter {
         public int Fill(MaxIDDataTable t) => Query(t, "SELECT MAX(contact_id) AS MaxID FROM inv_contacts");
     }
 
-    public class searchContactsTableAdapter : AutoSmartTableAdapter {
+    public partial class searchContactsTableAdapter : AutoSmartTableAdapter {
         private const string Select = "SELECT contact_id, Name, business_name FROM inv_contacts_v ";
         private const string ByName = "(Name LIKE CONCAT(N'%', @name, N'%') OR business_name LIKE CONCAT(N'%', @name, N'%')) ";
         public int Fill(searchContactsDataTable t) => Query(t, Select + "ORDER BY Name");
@@ -214,7 +214,7 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
     /// The vehicle as the sales screen edits it. customer_id comes twice, the second time as
     /// customer_id1, which the screen binds and Update writes back.
     /// </summary>
-    public class inv_auto_detailsTableAdapter : AutoSmartTableAdapter {
+    public partial class inv_auto_detailsTableAdapter : AutoSmartTableAdapter {
         private const string Select = "SELECT auto_id, auto_vin_no, auto_maker, auto_model, auto_category, auto_color, auto_year, auto_cyl, auto_weight, "
             + "auto_mileage, auto_status, auto_location, grade, pending, vendor_id, purchase_date, purchase_price, purchase_by, customer_id, sale_date, "
             + "sale_price, sale_by, tax, WaiveTax, paymenttype, closed_by, tagcode, IssueDate, ExpireDate, FlooringDate, CompanyID, created_by, "
@@ -233,7 +233,7 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
     }
 
     /// <summary>The sales screen's search: one column matched, then reference and customer when given.</summary>
-    public class searchAutoDetailsTableAdapter : AutoSmartTableAdapter {
+    public partial class searchAutoDetailsTableAdapter : AutoSmartTableAdapter {
         private int Search(SearchAutoDetailsDataTable t, string column, string keyword, string reference, string customer) =>
             Query(t, "SELECT auto_id, maker_desc, model_desc, category_desc, color_desc, auto_year, auto_vin_no, sale_date FROM inv_auto_details_v "
                 + "WHERE " + column + " LIKE CONCAT(N'%', @keyword, N'%') AND (@reference = N'' OR sale_by = @reference) "
@@ -247,11 +247,11 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
         public int FillSaleByColor(SearchAutoDetailsDataTable t, string keyword, string reference, string customer) => Search(t, "color_desc", keyword, reference, customer);
     }
 
-    public class invoice_vTableAdapter : AutoSmartTableAdapter {
+    public partial class invoice_vTableAdapter : AutoSmartTableAdapter {
         public int Fill(invoice_vDataTable t) => Query(t, "SELECT * FROM invoice_v");
     }
 
-    public class UserTableAdapter : AutoSmartTableAdapter {
+    public partial class UserTableAdapter : AutoSmartTableAdapter {
         internal const string Select = "SELECT u.username, u.password, u.role, r.Name AS RoleName FROM [User] u INNER JOIN Role r ON r.ID = u.role ";
         public int FillByUsername(UserDataTable t, string username) => Query(t, Select + "WHERE u.username = @username", "@username", username);
     }
