@@ -1,0 +1,29 @@
+#!/bin/sh
+# Starts AutoSmart: builds if needed, starts the SQL Server stand-in on 127.0.0.1 (unless one
+# already answers) with its data under ~/.autosmart, creates the AutoSmart database from
+# 001_AutoSmart/db/AutoSmart.sql the first time, then runs AutoSmart.exe on Mono.
+set -e
+cd "$(dirname "$0")"
+PORT=14330
+DATA="$HOME/.autosmart/data"
+EXE=001_AutoSmart/src/bin/Debug/net48/AutoSmart.exe
+SERVER=stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll
+[ -f "$EXE" ] && [ -f "$SERVER" ] || dotnet build AutoSmart.sln
+mkdir -p "$DATA"
+answers() { (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; }
+if ! bash -c "$(declare -f answers); PORT=$PORT; answers"; then
+  dotnet "$SERVER" --port $PORT --data "$DATA" --init 001_AutoSmart/db/AutoSmart.sql &
+  SERVER_PID=$!
+  trap 'kill $SERVER_PID 2>/dev/null' EXIT
+  i=0
+  until bash -c "$(declare -f answers); PORT=$PORT; answers"; do
+    i=$((i + 1)); [ $i -lt 100 ] || { echo "The SQL Server stand-in did not start." >&2; exit 1; }
+    sleep 0.1
+  done
+fi
+export MONO_IOMAP=all
+if [ -z "$DISPLAY" ]; then
+  xvfb-run -a mono "$EXE"
+else
+  mono "$EXE"
+fi
