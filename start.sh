@@ -1,4 +1,4 @@
-#!/bin/sh
+#!/bin/bash
 # Starts AutoSmart: builds if needed, starts the SQL Server stand-in on 127.0.0.1 (unless one
 # already answers) with its data under ~/.autosmart, creates the AutoSmart database from
 # 001_AutoSmart/db/AutoSmart.sql the first time, then runs AutoSmart.exe on Mono.
@@ -11,12 +11,12 @@ SERVER=stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll
 [ -f "$EXE" ] && [ -f "$SERVER" ] || dotnet build AutoSmart.sln
 mkdir -p "$DATA"
 answers() { (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; }
-if ! bash -c "$(declare -f answers); PORT=$PORT; answers"; then
+if ! answers; then
   dotnet "$SERVER" --port $PORT --data "$DATA" --init 001_AutoSmart/db/AutoSmart.sql &
   SERVER_PID=$!
   trap 'kill $SERVER_PID 2>/dev/null' EXIT
   i=0
-  until bash -c "$(declare -f answers); PORT=$PORT; answers"; do
+  until answers; do
     i=$((i + 1)); [ $i -lt 100 ] || { echo "The SQL Server stand-in did not start." >&2; exit 1; }
     sleep 0.1
   done
