@@ -492,8 +492,11 @@ namespace DevComponents.DotNetBar
                 style = value;
                 if (view != null)
                 {
-                    view.Dispose();
+                    // Taken off its bar first: the bar lays out again on the removal.
+                    Control old = view;
                     view = null;
+                    old.Parent = null;
+                    old.Dispose();
                 }
                 Changed();
             }

@@ -111,6 +111,8 @@ namespace AutoSmart.UserControls
         /// </summary>
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            // On Mono the navigator's AddNew leaves the position on the old row; the new row is last.
+            inv_contactsBindingSource.MoveLast();
             clearCodes();
             setEnabled(false);
             contact_idTextBox.Enabled = false;
@@ -272,6 +274,10 @@ namespace AutoSmart.UserControls
                 {
                     hideErrors();
                 }
+                // Mono's EndEdit does not take the controls' values into the row as .NET's does.
+                foreach (Binding binding in inv_contactsBindingSource.CurrencyManager.Bindings)
+                    if (binding.Control.Text != string.Empty)
+                        binding.WriteValue();
                 // Commits pending control edits to the row before Update. Update sends every
                 // changed row in the table, not only the current one.
                 inv_contactsBindingSource.EndEdit();
@@ -446,7 +452,11 @@ namespace AutoSmart.UserControls
                     }
                     // RemoveCurrent also drops the current search-result row, whichever row that
                     // is.
+                    DataRow row = ((DataRowView)inv_contactsBindingSource.Current).Row;
                     inv_contactsBindingSource.RemoveCurrent();
+                    // Already deleted in the database: the next Update must not send it again.
+                    if (row.RowState == DataRowState.Deleted)
+                        row.AcceptChanges();
                     if (searchContactsBindingSource.Current != null)
                     {
                         searchContactsBindingSource.RemoveCurrent();
