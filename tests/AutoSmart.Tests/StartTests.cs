@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,12 +19,14 @@ namespace AutoSmart.Tests
         [Fact]
         public void CompanyInfoKeepsTheCompanyInTheConfigAndRefusesAnEmptyName()
         {
+            string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            string saved = File.ReadAllText(config);
             var form = new CompanyInfo();
             Ui.Run(() => form.ShowDialog(), f =>
             {
                 Ui.Find<Button>(f, "btnOK").PerformClick();
                 Assert.True(Ui.Find<Label>(f, "lblCompanyError").Visible);
-                Ui.Find<TextBox>(f, "txtCompany").Text = "Test Motors";
+                Ui.Find<TextBox>(f, "txtCompany").Text = "Next Start Motors";
                 Ui.Find<Button>(f, "btnOK").PerformClick();
             });
             Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -33,11 +36,12 @@ namespace AutoSmart.Tests
             try
             {
                 next.DoCallBack(() => AppDomain.CurrentDomain.SetData("Company", ConfigurationManager.AppSettings["Company"]));
-                Assert.Equal("Test Motors", next.GetData("Company"));
+                Assert.Equal("Next Start Motors", next.GetData("Company"));
             }
             finally
             {
                 AppDomain.Unload(next);
+                File.WriteAllText(config, saved);
             }
         }
 
