@@ -179,7 +179,7 @@ namespace AutoSmart.UserControls
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-
+            MonoBinding.Apply(this);
         }
 
         private void AutoSales_Load(object sender, EventArgs e)
@@ -216,6 +216,8 @@ namespace AutoSmart.UserControls
             if (inv_auto_modelsComboBox.SelectedValue != null)
             {
                 inv_auto_category_vTableAdapter.FillByModel(this.autoSmartDataSet.inv_auto_category_v, inv_auto_modelsComboBox.SelectedValue.ToString(), auto_makerTextBox.Text);
+                // The refilled list selects its first category; the vehicle's own is shown again.
+                auto_categoryTextBox.DataBindings["Text"].ReadValue();
             }
             #region payment
             inv_auto_payment_vTableAdapter.Fill(this.autoSmartDataSet.inv_auto_payment_v);
@@ -703,7 +705,7 @@ namespace AutoSmart.UserControls
                     // MaxLength 4 caps the id at 9999, so Convert.ToInt32 cannot overflow here.
                     inv_contacts_vTableAdapter.FillDisabledCustomer(autoSmartDataSet.inv_contacts_v, Convert.ToInt32(customer_idTextBox.Text));
                     
-                    inv_contactsComboBox.SelectedValue = customer_idTextBox.Text;
+                    inv_contactsComboBox.SelectedValue = Convert.ToInt32(customer_idTextBox.Text);
                     // When the id is not in the combo's customer list, the name from the
                     // disabled-customer lookup is shown as the combo's text instead.
                     if (inv_contactsComboBox.SelectedValue == null && nameLabel1.Text != string.Empty)
@@ -844,7 +846,7 @@ namespace AutoSmart.UserControls
             {
                 try
                 {
-                    inv_contactsComboBox.SelectedValue = customer_idTextBox.Text;
+                    inv_contactsComboBox.SelectedValue = Convert.ToInt32(customer_idTextBox.Text);
                 }
                 catch (FormatException)
                 {

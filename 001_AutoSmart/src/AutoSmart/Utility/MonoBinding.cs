@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace AutoSmart.Utility
+{
+    /// <summary>
+    /// Makes a screen's data binding behave on Mono as on .NET Framework where Mono's differs: a bool
+    /// shows as a CheckState, NULL leaves a value-typed property as it was and a date picker's text is
+    /// left to the binding of its Value (Mono throws on these and stops filling the controls after);
+    /// a combo whose list is refilled selects the list's current row again; and a BindingSource's
+    /// PositionChanged handlers, which Mono calls before the bindings show the new row, hear it again
+    /// once they have.
+    /// </summary>
+    static class MonoBinding
+    {
+        private static readonly MethodInfo onPositionChanged = typeof(BindingSource).GetMethod("OnPositionChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        public static void Apply(UserControl screen)
+        {
+            Format(screen);
+            // By Load every combo and binding has joined its list, so these handlers run after theirs.
+            HashSet<BindingSource> sources = new HashSet<BindingSource>();
+            screen.Load += delegate { Follow(screen, sources); };
+        }
+
+        private static void Format(Control parent)
+        {
+            foreach (Binding b in parent.DataBindings)
+                b.Format += Format;
+            foreach (Control c in parent.Controls)
+                Format(c);
+        }
+
+        private static void Format(object sender, ConvertEventArgs e)
+        {
+            Binding b = (Binding)sender;
+            if (e.Value is bool && e.DesiredType == typeof(CheckState))
+                e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked;
+            else if (e.Value == DBNull.Value && e.DesiredType.IsValueType || b.Control is DateTimePicker && e.DesiredType == typeof(string))
+                e.Value = TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
+        }
+
+        // What .NET's EndEdit writes: every bound value that parses (Mono's Validate and EndEdit write none).
+        private static void Pull(HashSet<BindingSource> sources)
+        {
+            foreach (BindingSource source in sources)
+                foreach (Binding b in source.CurrencyManager.Bindings)
+                    try
+                    {
+                        if (b.IsBinding)
+                            b.WriteValue();
+                    }
+                    catch (Exception)
+                    {
+                    }
+        }
+
+        private static void Follow(Control parent, HashSet<BindingSource> sources)
+        {
+            ComboBox cmb = parent as ComboBox;
+            if (cmb != null && cmb.DataSource != null)
+            {
+                CurrencyManager list = (CurrencyManager)cmb.BindingContext[cmb.DataSource];
+                list.ItemChanged += (s, e) =>
+                {
+                    if (e.Index == -1 && cmb.SelectedIndex != list.Position)
+                        cmb.SelectedIndex = list.Position;
+                };
+            }
+            ToolStrip strip = parent as ToolStrip;
+            if (strip != null)
+                strip.ItemClicked += delegate { Pull(sources); };
+            foreach (Binding b in parent.DataBindings)
+            {
+                BindingSource source = b.DataSource as BindingSource;
+                if (source != null && sources.Add(source))
+                    source.CurrencyManager.PositionChanged += (s, e) => onPositionChanged.Invoke(source, new object[] { e });
+            }
+            foreach (Control c in parent.Controls)
+                Follow(c, sources);
+        }
+    }
+}
