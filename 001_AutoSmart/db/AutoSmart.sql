@@ -480,6 +480,31 @@ GO
 -- ==== Setup lists ====
 
 -- ==== Reports ====
+-- Profit and loss per vehicle: the sale price (0 while unsold) less the purchase price, maintenance
+-- costs, commissions, chargebacks and floor-plan charges (debits less credits).
+CREATE VIEW inv_auto_pnl_v AS
+SELECT auto_id, CONCAT(auto_year, N' ', maker_desc, N' ', model_desc) AS Vehicle, auto_vin_no, purchase_date, purchase_price,
+    VendorName, customer_id, CustomerName, sale_date, sale_price, total_cost, total_commission, Chargeback,
+    FloorPlanDebits - FloorPlanCredits AS FloorPlanCharges,
+    ISNULL(sale_price, 0) - ISNULL(purchase_price, 0) - total_cost - total_commission - Chargeback - FloorPlanDebits + FloorPlanCredits AS Profit
+FROM inv_auto_details_v
+GO
+-- The maintenance jobs done on each vehicle, with the vehicle's total.
+CREATE VIEW inv_auto_costs_v AS
+SELECT c.cost_id, c.auto_id, CONCAT(d.auto_year, N' ', d.maker_desc, N' ', d.model_desc) AS Vehicle, c.cost_date, c.cost_code,
+    l.cost_desc, c.cost_amount, d.total_cost
+FROM inv_auto_costs c
+INNER JOIN inv_auto_details_v d ON d.auto_id = c.auto_id
+LEFT JOIN inv_cost_listing l ON l.cost_code = c.cost_code
+GO
+-- The floor-plan items of each vehicle, with the description of their type.
+CREATE VIEW FloorPlanItem_v AS
+SELECT f.ID, f.AutoID, CONCAT(d.auto_year, N' ', d.maker_desc, N' ', d.model_desc) AS Vehicle, f.[Date], f.ItemType,
+    t.parameter_desc AS ItemTypeDesc, f.FeeDescription, f.Debit, f.Credit
+FROM FloorPlanItem f
+INNER JOIN inv_auto_details_v d ON d.auto_id = f.AutoID
+LEFT JOIN inv_parameters t ON t.parent_code = N'FLOORPLAN' AND t.parameter_code = f.ItemType
+GO
 
 -- ==== Purchase, maintenance and users ====
 

@@ -38,7 +38,7 @@ namespace Microsoft.Reporting.WinForms
                 XElement box = LocalReport.All(rdl, "Textbox").FirstOrDefault();
                 string title = box == null ? Path.GetFileNameWithoutExtension(LocalReport.ReportEmbeddedResource).Split('.').Last()
                     : LocalReport.Evaluate(LocalReport.All(box, "Value").First().Value);
-                shown.Add(new Label { Name = "title", Text = title, Height = 30, Font = new Font(Font.FontFamily, 14, FontStyle.Bold) });
+                shown.Add(new Label { Name = "title", Text = title, UseMnemonic = false, Height = 30, Font = new Font(Font.FontFamily, 14, FontStyle.Bold) });
                 DataGridView parameters = Grid("parameters", "Name", "Value");
                 foreach (string name in LocalReport.Declared())
                     parameters.Rows.Add(name, LocalReport.Value(name));
