@@ -49,7 +49,8 @@ namespace SqlServerStandIn
         static readonly HashSet<string> Heads = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "IF", "ELSE", "BEGIN", "END", "DECLARE", "SET", "RETURN", "CREATE", "DROP", "USE", "BACKUP", "RESTORE" };
         static readonly HashSet<string> Texts = new HashSet<string> { "CHAR", "NCHAR", "VARCHAR", "NVARCHAR", "TEXT", "NTEXT" };
         static readonly Regex StampRx = new Regex(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d(\.\d+)?$");
-        const string Now = "(strftime('%Y-%m-%d %H:%M:%f','now','localtime'))";
+        // As a datetime holds it: on the 1/300 s grid, so that it reads back equal to what it is compared with.
+        const string Now = "(strftime('%Y-%m-%d %H:%M:%S','now','localtime') || printf('.%03d', round(min(round(strftime('%f','now') * 1000 % 1000 * 0.3), 299) / 0.3)))";
         static readonly object gate = new object();
         static string dir, init;
         static long tranIds;
