@@ -97,7 +97,7 @@ namespace AutoSmart.Tests
         }
 
         [Fact]
-        public void ModelNeedsItsMakerAndShowsUnderIt()
+        public void ModelNeedsItsMakerAndShowsUnderItAndInTheListing()
         {
             using (Form form = Open(new ParamModel()))
             {
@@ -110,6 +110,12 @@ namespace AutoSmart.Tests
             var models = new AutoSmartDataSet().inv_auto_models;
             new inv_auto_modelsTableAdapter().FillByMaker(models, "TOY");
             Assert.Contains("Prius", models.Rows.Cast<DataRow>().Select(r => r["model_desc"]));
+            using (var report = new RptModel())
+            {
+                report.Show();
+                var rows = Ui.Find<DataGridView>(report, "AutoSmartDataSet_inv_auto_model_v").Rows.Cast<DataGridViewRow>();
+                Assert.Contains(rows, r => (string)r.Cells["model_desc"].Value == "Prius" && (string)r.Cells["maker_desc"].Value == "Toyota");
+            }
         }
 
         [Fact]
