@@ -44,6 +44,8 @@ namespace AutoSmart.Tests
                 report.Show();
                 Control[] error = report.Controls.Find("error", true);
                 Assert.True(error.Length == 0, error.Select(e => e.Text).FirstOrDefault());
+                Assert.Contains(Ui.Find<DataGridView>(report, "parameters").Rows.Cast<DataGridViewRow>(),
+                    r => (string)r.Cells["Name"].Value == "Company" && (string)r.Cells["Value"].Value == "Test Motors");
                 DataGridView grid = Ui.Find<DataGridView>(report, "AutoSmartDataSet_" + dataSet);
                 return grid.Rows.Cast<DataGridViewRow>().Select(r => grid.Columns.Cast<DataGridViewColumn>()
                     .ToDictionary(c => c.Name, c => Convert.ToString(r.Cells[c.Index].Value))).ToList();
@@ -113,7 +115,7 @@ namespace AutoSmart.Tests
         }
 
         [Fact]
-        public void GenInvoiceTakesTheSoldVehicleAndTheValuesTypedAndRefusesANonNumber()
+        public void SalesInvoiceTakesTheSoldVehicleAndTheValuesTypedAndRefusesANonNumber()
         {
             var invoice = new GenInvoice("RP-1");
             DialogResult result = DialogResult.None;
@@ -139,6 +141,16 @@ namespace AutoSmart.Tests
             Assert.Equal(500f, invoice.InvoiceParams.Deposit);
             Assert.Equal(new DateTime(2024, 2, 10), invoice.InvoiceParams.Date);
 
+            using (var report = new RptSaleInvoice(invoice.AutoID, invoice.InvoiceParams))
+            {
+                report.Show();
+                var parameters = Ui.Find<DataGridView>(report, "parameters").Rows.Cast<DataGridViewRow>()
+                    .ToDictionary(r => (string)r.Cells["Name"].Value, r => (string)r.Cells["Value"].Value);
+                Assert.Equal(new[] { "500", "D1234567", "First Bank", "2015" },
+                    new[] { parameters["Deposit"], parameters["DLN"], parameters["BalanceOwedTo"], parameters["Year"] });
+                var rows = Ui.Find<DataGridView>(report, "AutoSmartDataSet_invoice_v").Rows.Cast<DataGridViewRow>();
+                Assert.Equal("Rita Report", Assert.Single(rows).Cells["Customer"].Value);
+            }
             invoice.Dispose();
         }
     }
