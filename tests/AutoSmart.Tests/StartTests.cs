@@ -1,6 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,30 +20,33 @@ namespace AutoSmart.Tests
         [Fact]
         public void CompanyInfoKeepsTheCompanyInTheConfigAndRefusesAnEmptyName()
         {
-            string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            string saved = File.ReadAllText(config);
-            var form = new CompanyInfo();
-            Ui.Run(() => form.ShowDialog(), f =>
-            {
-                Ui.Find<Button>(f, "btnOK").PerformClick();
-                Assert.True(Ui.Find<Label>(f, "lblCompanyError").Visible);
-                Ui.Find<TextBox>(f, "txtCompany").Text = "Next Start Motors";
-                Ui.Find<Button>(f, "btnOK").PerformClick();
-            });
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-
-            // The next start reads the .config afresh: frmMain asks only while "Company" is missing.
-            AppDomain next = AppDomain.CreateDomain("next start", null, AppDomain.CurrentDomain.SetupInformation);
+            string before = ConfigurationManager.AppSettings["Company"];
             try
             {
+                Ui.Run(() => new CompanyInfo().ShowDialog(), f =>
+                {
+                    Ui.Find<Button>(f, "btnOK").PerformClick();
+                    Assert.True(Ui.Find<Label>(f, "lblCompanyError").Visible);
+                    EnterCompany(f, "Next Start Motors");
+                });
+                Assert.Equal("Next Start Motors", ConfigurationManager.AppSettings["Company"]);
+
+                // The next start reads the .config afresh: frmMain asks only while "Company" is missing.
+                AppDomain next = AppDomain.CreateDomain("next start", null, AppDomain.CurrentDomain.SetupInformation);
                 next.DoCallBack(() => AppDomain.CurrentDomain.SetData("Company", ConfigurationManager.AppSettings["Company"]));
                 Assert.Equal("Next Start Motors", next.GetData("Company"));
+                AppDomain.Unload(next);
             }
             finally
             {
-                AppDomain.Unload(next);
-                File.WriteAllText(config, saved);
+                Ui.Run(() => new CompanyInfo().ShowDialog(), f => EnterCompany(f, before));
             }
+        }
+
+        private static void EnterCompany(Form form, string company)
+        {
+            Ui.Find<TextBox>(form, "txtCompany").Text = company;
+            Ui.Find<Button>(form, "btnOK").PerformClick();
         }
 
         [Fact]
@@ -75,6 +79,92 @@ namespace AutoSmart.Tests
             Ui.Find<TextBox>(form, "txtNew").Text = password;
             Ui.Find<TextBox>(form, "txtConfirm").Text = confirm;
             Ui.Find<Button>(form, "btnOK").PerformClick();
+        }
+    }
+
+    [Collection("SqlServer")]
+    public class MainWindowTests
+    {
+        private readonly SqlServerFixture db;
+
+        public MainWindowTests(SqlServerFixture db)
+        {
+            this.db = db;
+            foreach (string role in new[] { "Super User", "Sales Executive", "Entry Clerk" })
+                db.Scalar("IF NOT EXISTS (SELECT * FROM [User] WHERE username = N'" + role + "') INSERT INTO [User] (username, password, role) SELECT Name, N'pw', ID FROM Role WHERE Name = N'" + role + "'");
+        }
+
+        /// <summary>The main window as Program starts it, shown, with this user logged in.</summary>
+        private static Ribbonpad.frmMain Start(string username, string password)
+        {
+            var main = new Ribbonpad.frmMain();
+            Ui.Run(() => main.Show(), login => LogIn(login, username, password));
+            return main;
+        }
+
+        private static void LogIn(Form login, string username, string password)
+        {
+            Ui.Find<TextBox>(login, "txtUsername").Text = username;
+            Ui.Find<TextBox>(login, "txtPassword").Text = password;
+            Ui.Find<Button>(login, "btnOK").PerformClick();
+        }
+
+        [Fact]
+        public void TheRoleDecidesWhatTheRibbonShowsAndLogOutAppliesTheNext()
+        {
+            using (var main = Start("Super User", "pw"))
+            {
+                Assert.False(Ui.Find<Button>(main, "btnSetup").Visible);
+                Assert.True(Ui.Find<Control>(main, "rbReport").Visible);
+
+                var logOut = Ui.Find<Button>(main, "buttonItem1").ContextMenuStrip.Items["btnLogout"];
+                Ui.Run(() => logOut.PerformClick(), login => LogIn(login, "Entry Clerk", "pw"));
+                Assert.Equal("Entry Clerk", Authenticate.Role);
+                Assert.False(Ui.Find<Control>(main, "rbReport").Visible);
+
+                Ui.Run(() => logOut.PerformClick(), login => LogIn(login, "admin", "admin"));
+                Assert.True(Ui.Find<Button>(main, "btnSetup").Visible);
+                foreach (string bar in new[] { "ribbonBar1", "rbConfiguration", "rbReport", "ribbonBar2" })
+                    Assert.True(Ui.Find<Control>(main, bar).Visible);
+            }
+        }
+    
+        [Fact]
+        public void EachRibbonButtonOpensItsScreenOrReport()
+        {
+            using (var main = Start("admin", "admin"))
+            {
+                Control panel = Ui.Find<SplitContainer>(main, "splitContainer").Panel2;
+                foreach (string screen in new[] { "btnPurchase:AutoPurchase", "btnSales:AutoSales", "btnMaintenance:AutoMaintenance", "btnContacts:Contacts" })
+                {
+                    Ui.Find<Button>(main, screen.Split(':')[0]).PerformClick();
+                    Assert.Equal(screen.Split(':')[1], panel.Controls[0].GetType().Name);
+                }
+                string[] setup = { "Maker", "Model", "Category", "Color", "Status", "Location", "State", "Country", "Reference", "ContactType",
+                    "CommissionPayee", "ChargebackType", "FloorPlanType", "Grade", "Payment", "CostListing" };
+                ToolStripItemCollection items = Ui.Find<Button>(main, "btnSetup").ContextMenuStrip.Items;
+                Assert.Equal(setup.Length, items.Count);
+                for (int i = 0; i < setup.Length; i++)
+                {
+                    items[i].PerformClick();
+                    Assert.Equal("Param" + setup[i], panel.Controls[0].GetType().Name);
+                }
+
+                ToolStripItemCollection reports = Ui.Find<Button>(main, "btnReports").ContextMenuStrip.Items;
+                var windows = new List<string>();
+                foreach (ToolStripItem item in ((ToolStripMenuItem)reports["btnParameters"]).DropDownItems.Cast<ToolStripItem>().Concat(reports.Cast<ToolStripItem>()))
+                    if (item.Available && item.Name != "btnParameters" && item.Name != "btnSaleInvoice")
+                    {
+                        item.PerformClick();
+                        Form window = Application.OpenForms.Cast<Form>().Last();
+                        windows.Add(window.GetType().Name);
+                        window.Close();
+                    }
+                Assert.Equal(new[] { "RptParam", "RptModel", "RptParam", "RptParam", "RptParam", "RptParam", "RptParam", "RptParam", "RptParam", "RptParam",
+                    "RptContact", "RptContact", "RptInventory", "RptCostDetail", "RptAutoStatus", "RptPurchaseHistory", "RptSaleHistory", "RptPnLPurchase",
+                    "RptPnLSale", "RptSalesTax", "RptAutoTag", "RptFloorPlan", "RptFloorPlanSummary", "RptChargebacks" }, windows);
+                Assert.Equal(new[] { "Sales Invoice" }, Ui.Run(() => reports["btnSaleInvoice"].PerformClick(), invoice => Ui.Close(invoice, DialogResult.Cancel)));
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace AutoSmart
@@ -33,6 +34,9 @@ namespace AutoSmart
             config.AppSettings.Settings.Add("Company", company);
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection keeps the configuration read at start: let it read the file again.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
             this.DialogResult = DialogResult.OK;
         }
 
@@ -60,7 +64,7 @@ namespace AutoSmart
             this.btnOK.Text = "OK";
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.AcceptButton = this.btnOK;
-            this.ClientSize = new Size(350, 80);
+            this.ClientSize = new Size(350, 85);
             this.ControlBox = false;
             this.Controls.AddRange(new Control[] { this.lblCompany, this.txtCompany, this.lblCompanyError, this.btnOK });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;

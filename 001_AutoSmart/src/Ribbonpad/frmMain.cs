@@ -886,6 +886,12 @@ namespace Ribbonpad
 
         private void frmMain_Load(object sender, EventArgs e)
         {
+            // Both the start and Log Out ask who is working; Cancel ends the program.
+            if (new AutoSmart.Authenticate().ShowDialog() != DialogResult.OK)
+            {
+                Application.Exit();
+                return;
+            }
             // Undo every role-based change before RestrictAccess hides items. Otherwise a second
             // run after Log Out would keep the previous role's hiding.
             MakeAllVisible();
