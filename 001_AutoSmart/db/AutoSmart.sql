@@ -482,6 +482,51 @@ GO
 -- ==== Reports ====
 
 -- ==== Purchase, maintenance and users ====
+-- Floor-plan items, kept as commissions are: NULL filters mean "no filter"; the Upsert RETURNs the ID.
+CREATE PROCEDURE GetFloorPlanItemList
+    @FloorPlanItemID int = NULL,
+    @AutoID nvarchar(20) = NULL,
+    @ItemType nvarchar(10) = NULL,
+    @DateAfter datetime = NULL,
+    @DateBefore datetime = NULL
+AS
+SELECT ID AS FloorPlanItemID, AutoID, [Date], ItemType, FeeDescription, Debit, Credit
+FROM FloorPlanItem
+WHERE (@FloorPlanItemID IS NULL OR ID = @FloorPlanItemID)
+    AND (@AutoID IS NULL OR AutoID = @AutoID)
+    AND (@ItemType IS NULL OR ItemType = @ItemType)
+    AND (@DateAfter IS NULL OR [Date] >= @DateAfter)
+    AND (@DateBefore IS NULL OR [Date] <= @DateBefore)
+ORDER BY [Date], ID
+GO
+CREATE PROCEDURE UpsertFloorPlanItem
+    @FloorPlanItemID int = NULL,
+    @AutoID nvarchar(20),
+    @Date datetime,
+    @ItemType nvarchar(10),
+    @FeeDescription nvarchar(100),
+    @Debit float,
+    @Credit float
+AS
+BEGIN
+    IF @FloorPlanItemID IS NULL
+    BEGIN
+        INSERT INTO FloorPlanItem (AutoID, [Date], ItemType, FeeDescription, Debit, Credit)
+        VALUES (@AutoID, @Date, @ItemType, @FeeDescription, @Debit, @Credit)
+        SET @FloorPlanItemID = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE FloorPlanItem SET AutoID = @AutoID, [Date] = @Date, ItemType = @ItemType,
+            FeeDescription = @FeeDescription, Debit = @Debit, Credit = @Credit
+        WHERE ID = @FloorPlanItemID
+    RETURN @FloorPlanItemID
+END
+GO
+CREATE PROCEDURE DeleteFloorPlanItem
+    @FloorPlanItemID int
+AS
+DELETE FROM FloorPlanItem WHERE ID = @FloorPlanItemID
+GO
 
 -- ==== Start ====
 
