@@ -37,14 +37,6 @@ namespace AutoSmart.AutoSmartDataSetTableAdapters {
                 "@keyword", keyword, "@reference", reference, "@vendor", vendor, "@from", from, "@to", to);
     }
 
-    public partial class inv_parametersTableAdapter {
-        public int FillFloorPlanTypes(inv_parametersDataTable t) => Family(t, "FLOORPLAN");
-    }
-
-    public partial class inv_cost_listingTableAdapter : AutoSmartTableAdapter {
-        public int Fill(inv_cost_listingDataTable t) => Query(t, "SELECT * FROM inv_cost_listing ORDER BY cost_desc");
-    }
-
     /// <summary>The maintenance jobs of one vehicle.</summary>
     public partial class inv_auto_costsTableAdapter : AutoSmartTableAdapter {
         private const string Select = "SELECT cost_id, auto_id, cost_code, cost_date, cost_amount, created_by, created_date, updated_by, updated_date FROM inv_auto_costs ";

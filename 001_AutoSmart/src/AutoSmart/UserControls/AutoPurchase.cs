@@ -69,7 +69,7 @@ namespace AutoSmart.UserControls
             new AutoSmartDataSetTableAdapters.inv_auto_reference_vTableAdapter().Fill(autoSmartDataSet.inv_auto_reference_v);
             new AutoSmartDataSetTableAdapters.inv_contactsTableAdapter().FillVendors(autoSmartDataSet.inv_contacts);
             new AutoSmartDataSetTableAdapters.inv_parametersTableAdapter().FillGrades(autoSmartDataSet.inv_parameters);
-            new AutoSmartDataSetTableAdapters.inv_parametersTableAdapter().FillFloorPlanTypes(floorPlanTypes);
+            new AutoSmartDataSetTableAdapters.inv_parametersTableAdapter().FillFamily(floorPlanTypes, "FLOORPLAN");
             PopulateFilter.FillVendor(cmbVendor);
             PopulateFilter.FillReference(cmbRef);
             // Results stay collapsed until the first search expands them.
