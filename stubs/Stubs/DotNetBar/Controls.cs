@@ -73,6 +73,16 @@ namespace DevComponents.DotNetBar
     public class ButtonX : Button
     {
         public bool AntiAlias { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Mono's Button draws no text when it is lower than the text and its margins, as many
+            // of the designer's buttons are: the text is drawn here instead.
+            if (ClientSize.Height - 8 <= Font.Height)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     public static class MessageBoxEx
