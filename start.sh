@@ -8,7 +8,9 @@ PORT=14330
 DATA="$HOME/.autosmart/data"
 EXE=001_AutoSmart/src/bin/Debug/net48/AutoSmart.exe
 SERVER=stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll
-[ -f "$EXE" ] && [ -f "$SERVER" ] || dotnet build AutoSmart.sln
+# dotnet build only rebuilds what has changed.
+dotnet build -nologo -v q 001_AutoSmart/src/AutoSmart.csproj
+dotnet build -nologo -v q stubs/SqlServer/SqlServer.csproj
 mkdir -p "$DATA"
 answers() { (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; }
 if ! answers; then
