@@ -183,7 +183,8 @@ namespace AutoSmart.UserControls
             this.bindingNavigatorAddNewItem = new ToolStripButton("Add") { Name = "bindingNavigatorAddNewItem" };
             this.inv_auto_costsBindingNavigatorSaveItem = new ToolStripButton("Save") { Name = "inv_auto_costsBindingNavigatorSaveItem" };
             this.tsbDelete = new ToolStripButton("Delete") { Name = "tsbDelete" };
-            this.toolStrip1 = new ToolStrip(this.bindingNavigatorAddNewItem, this.inv_auto_costsBindingNavigatorSaveItem, this.tsbDelete) { Name = "toolStrip1", Dock = DockStyle.None, Location = new Point(10, 85) };
+            this.toolStrip1 = new ToolStrip { Name = "toolStrip1", Dock = DockStyle.None, Location = new Point(10, 85),
+                Items = { this.bindingNavigatorAddNewItem, this.inv_auto_costsBindingNavigatorSaveItem, this.tsbDelete } };
             this.gvJobs = FormFields.Grid("gvJobs", "cost_desc=Job", "cost_date=Date", "cost_amount=Amount");
             this.gvJobs.DataSource = this.inv_auto_costsBindingSource;
             this.gvJobs.SetBounds(10, 115, 400, 300);

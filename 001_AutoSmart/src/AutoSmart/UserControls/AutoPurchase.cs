@@ -365,9 +365,11 @@ namespace AutoSmart.UserControls
             this.bindingNavigatorAddNewItem = new ToolStripButton("Add") { Name = "bindingNavigatorAddNewItem" };
             this.inv_auto_detailsBindingNavigatorSaveItem = new ToolStripButton("Save") { Name = "inv_auto_detailsBindingNavigatorSaveItem" };
             this.tsbDelete = new ToolStripButton("Delete") { Name = "tsbDelete" };
-            this.inv_auto_detailsBindingNavigator = new ToolStrip(bindingNavigatorAddNewItem, inv_auto_detailsBindingNavigatorSaveItem, tsbDelete) { Name = "inv_auto_detailsBindingNavigator" };
-            this.MainPanel = new PanelEx { Name = "MainPanel", Location = new Point(190, 75), Size = new Size(697, 700) };
-            this.MainPanel.Controls.Add(this.inv_auto_detailsBindingNavigator);
+            // Outside MainPanel, so that Add works while the vehicle's fields are disabled. Items are added one by one: on Mono,
+            // the ToolStrip(items) constructor draws none of them, and Items.AddRange lays the first under the second once the screen is shown.
+            this.inv_auto_detailsBindingNavigator = new ToolStrip { Name = "inv_auto_detailsBindingNavigator", Dock = DockStyle.None, Location = new Point(190, 75),
+                Items = { bindingNavigatorAddNewItem, inv_auto_detailsBindingNavigatorSaveItem, tsbDelete } };
+            this.MainPanel = new PanelEx { Name = "MainPanel", Location = new Point(190, 102), Size = new Size(697, 700) };
             this.MainPanel.Controls.Add(new Label { Text = "Auto ID", Location = new Point(447, 5), AutoSize = true });
             Label auto_id = new Label { Name = "auto_id", Location = new Point(497, 5), AutoSize = true };
             this.MainPanel.Controls.Add(auto_id);
@@ -453,7 +455,7 @@ namespace AutoSmart.UserControls
             this.gvFloorPlan.CellDoubleClick += new DataGridViewCellEventHandler(this.gvFloorPlan_CellDoubleClick);
             this.btnSaveItem.Click += new EventHandler(this.btnSaveItem_Click);
             this.btnDeleteItem.Click += new EventHandler(this.btnDeleteItem_Click);
-            this.Controls.AddRange(new Control[] { labelX1, expandablePanel1, MainPanel });
+            this.Controls.AddRange(new Control[] { labelX1, expandablePanel1, inv_auto_detailsBindingNavigator, MainPanel });
             this.Name = "AutoPurchase";
             this.Size = new Size(907, 842);
             this.Load += new EventHandler(this.AutoPurchase_Load);

@@ -130,7 +130,8 @@ namespace AutoSmart.UserControls
             this.bindingNavigatorAddNewItem = new ToolStripButton("Add") { Name = "bindingNavigatorAddNewItem" };
             this.userBindingNavigatorSaveItem = new ToolStripButton("Save") { Name = "userBindingNavigatorSaveItem" };
             this.tsbDelete = new ToolStripButton("Delete") { Name = "tsbDelete" };
-            this.toolStrip1 = new ToolStrip(this.bindingNavigatorAddNewItem, this.userBindingNavigatorSaveItem, this.tsbDelete) { Name = "toolStrip1", Dock = DockStyle.None, Location = new Point(10, 55) };
+            this.toolStrip1 = new ToolStrip { Name = "toolStrip1", Dock = DockStyle.None, Location = new Point(10, 55),
+                Items = { this.bindingNavigatorAddNewItem, this.userBindingNavigatorSaveItem, this.tsbDelete } };
             this.gvUsers = FormFields.Grid("gvUsers", "username=User Name", "RoleName=Role");
             this.gvUsers.DataSource = this.userBindingSource;
             this.gvUsers.SetBounds(10, 85, 300, 300);
