@@ -20,6 +20,7 @@ namespace AutoSmart.Tests
             var seen = new List<string>();
             var queue = new Queue<Action<Form>>(handlers);
             Form handled = null;
+            Exception failed = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -31,11 +32,18 @@ namespace AutoSmart.Tests
                 // Run the handler outside the tick: a window it opens runs its own loop, in which the
                 // timer must go on ticking.
                 Action<Form> handler = queue.Dequeue();
-                top.BeginInvoke((Action)(() => handler(top)));
+                // A failed check closes its window, so that the test reports it instead of waiting.
+                top.BeginInvoke((Action)(() =>
+                {
+                    try { handler(top); }
+                    catch (Exception e) { failed = failed ?? e; top.Close(); }
+                }));
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
             Assert.Empty(queue);
             return seen;
         }
