@@ -21,10 +21,17 @@ namespace AutoSmart.Tests
             Ui.Find<BindingNavigator>(form, "itemsBindingNavigator").Items[item].PerformClick();
         }
 
+        /// <summary>Adds a row, whose fields are then open for typing.</summary>
+        static void Add(Form form)
+        {
+            Click(form, "addNewItem");
+            Assert.True(Ui.Find<TableLayoutPanel>(form, "fieldsPanel").Enabled, "the new row's fields are disabled");
+        }
+
         /// <summary>Adds a commission in the dialog and saves it.</summary>
         internal static void AddCommission(Form form, string payee, string amount)
         {
-            Click(form, "addNewItem");
+            Add(form);
             Ui.Find<ComboBox>(form, "cmbPayee").SelectedValue = payee;
             Ui.Find<TextBox>(form, "txtAmount").Text = amount;
             Click(form, "saveItem");
@@ -55,7 +62,7 @@ namespace AutoSmart.Tests
             string balance = null;
             Ui.Run(() => { using (var f = new frmChecks("S6-D2", 12780)) f.ShowDialog(); }, form =>
             {
-                Click(form, "addNewItem");
+                Add(form);
                 Ui.Find<TextBox>(form, "txtCheckNumber").Text = "CK-77";
                 Ui.Find<TextBox>(form, "txtAmount").Text = "5000";
                 Click(form, "saveItem");
@@ -67,7 +74,7 @@ namespace AutoSmart.Tests
 
             Ui.Run(() => { using (var f = new frmChargeback("S6-D2")) f.ShowDialog(); }, form =>
             {
-                Click(form, "addNewItem");
+                Add(form);
                 Ui.Find<ComboBox>(form, "cmbCategory").SelectedValue = "REP";
                 Ui.Find<TextBox>(form, "txtDescription").Text = "Brakes";
                 Ui.Find<TextBox>(form, "txtAmount").Text = "150.5";

@@ -84,7 +84,7 @@ namespace AutoSmart.Tests
         }
 
         [Fact]
-        public void ANonNumericPriceIsRefusedAndAChangedOneSaved()
+        public void ANonNumericPriceIsRefusedAndAChangedPriceAndRateSaved()
         {
             Load();
             TextBox price = Find<TextBox>("sale_priceTextBox");
@@ -95,10 +95,23 @@ namespace AutoSmart.Tests
             Assert.Equal(12000, Saved("sale_price"));
 
             price.Text = "13500";
+            Find<TextBox>("txtTax").Text = "8";
             Ui.Run(() => Click("inv_auto_detailsBindingNavigatorSaveItem"), box => Ui.Close(box, DialogResult.No));
             Assert.Equal(13500, Saved("sale_price"));
             Assert.Equal("SD", Saved("auto_category"));
-            Assert.Equal(6.5, Saved("tax"));
+            Assert.Equal(8.0, Saved("tax"));
+        }
+
+        [Fact]
+        public void AReopenedSaleShowsAndKeepsItsPaymentTypeAndCloser()
+        {
+            db.Scalar("UPDATE inv_auto_details SET paymenttype = N'FI', closed_by = N'MJ' WHERE auto_id = N'" + autoId + "'");
+            Load();
+            Assert.Equal("Financed", Find<ComboBox>("inv_auto_payment_vComboBox").Text);
+            Assert.Equal("Mary Jones", Find<ComboBox>("closedByComboBox").Text);
+            Ui.Run(() => Click("inv_auto_detailsBindingNavigatorSaveItem"), box => Ui.Close(box, DialogResult.No));
+            Assert.Equal("FI", Saved("paymenttype"));
+            Assert.Equal("MJ", Saved("closed_by"));
         }
 
         [Fact]

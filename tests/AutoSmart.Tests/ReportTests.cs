@@ -149,7 +149,9 @@ namespace AutoSmart.Tests
                 Assert.Equal(new[] { "500", "D1234567", "First Bank", "2015" },
                     new[] { parameters["Deposit"], parameters["DLN"], parameters["BalanceOwedTo"], parameters["Year"] });
                 var rows = Ui.Find<DataGridView>(report, "AutoSmartDataSet_invoice_v").Rows.Cast<DataGridViewRow>();
-                Assert.Equal("Rita Report", Assert.Single(rows).Cells["Customer"].Value);
+                DataGridViewRow sale = Assert.Single(rows);
+                Assert.Equal("Rita Report", sale.Cells["Customer"].Value);
+                Assert.Equal(new object[] { 15000, 1200.0, 16200.0 }, new[] { sale.Cells["SalePrice"].Value, sale.Cells["TaxAmount"].Value, sale.Cells["NetPrice"].Value });
             }
             invoice.Dispose();
         }

@@ -238,7 +238,10 @@ namespace AutoSmart {
         }
 
         public class invoice_vDataTable : AutoSmartTable<invoice_vRow> {
-            public invoice_vDataTable() : base("Customer,Sale Ref,Address,Phone,Cell,Email,Year,Make,Model,Body Type,Color,Miles,AutoID!,SalePrice:i,TaxAmount:f", "AutoID") { }
+            public invoice_vDataTable() : base("Customer,Sale Ref,Address,Phone,Cell,Email,Year,Make,Model,Body Type,Color,Miles,AutoID!,SalePrice:i,TaxAmount:f", "AutoID") {
+                // What the buyer pays, as Auto Sales shows it: the sale price plus its tax (none when waived).
+                this.Columns.Add("NetPrice", typeof(double), "SalePrice + TaxAmount");
+            }
             public DataColumn CustomerColumn => this.Columns["Customer"];
             public DataColumn Sale_RefColumn => this.Columns["Sale Ref"];
             public DataColumn AddressColumn => this.Columns["Address"];

@@ -68,7 +68,12 @@ namespace AutoSmart.DBUtility
             itemsBindingNavigator.AddNewItem = itemsBindingNavigator.DeleteItem = null;
             addNewItem.Name = "addNewItem";
             addNewItem.Enabled = deleteItem.Enabled = true;
-            addNewItem.Click += (s, e) => itemsBindingSource.Position = itemsBindingSource.Add(NewItem());
+            addNewItem.Click += (s, e) =>
+            {
+                itemsBindingSource.Position = itemsBindingSource.Add(NewItem());
+                // The first row of an empty list raises no CurrentChanged on Mono; its fields are opened here.
+                itemsBindingSource_CurrentChanged(s, e);
+            };
             deleteItem.Name = "deleteItem";
             deleteItem.Click += deleteItem_Click;
             ToolStripButton saveItem = new ToolStripButton("Save");

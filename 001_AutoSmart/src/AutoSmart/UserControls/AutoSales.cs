@@ -207,6 +207,11 @@ namespace AutoSmart.UserControls
             inv_auto_status_vTableAdapter.Fill(this.autoSmartDataSet.inv_auto_status_v);
             inv_auto_color_vTableAdapter.Fill(this.autoSmartDataSet.inv_auto_color_v);
             inv_auto_maker_vTableAdapter.FillMaker(this.autoSmartDataSet.inv_auto_maker_v);
+            #region payment
+            inv_auto_payment_vTableAdapter.Fill(this.autoSmartDataSet.inv_auto_payment_v);
+            #endregion
+            
+            closedByTableAdapter.Fill(this.autoSmartDataSet.ClosedBy);
             // The lookup tables above are filled before the sale row. Binding then pushes the
             // row's codes into the text boxes, and their TextChanged handlers can find matching
             // entries in the combos.
@@ -219,11 +224,6 @@ namespace AutoSmart.UserControls
                 // The refilled list selects its first category; the vehicle's own is shown again.
                 auto_categoryTextBox.DataBindings["Text"].ReadValue();
             }
-            #region payment
-            inv_auto_payment_vTableAdapter.Fill(this.autoSmartDataSet.inv_auto_payment_v);
-            #endregion
-            
-            closedByTableAdapter.Fill(this.autoSmartDataSet.ClosedBy);
             // Runs after the payment and closer lists are loaded, because it selects entries in
             // them by code.
             populateDropDowns();

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -12,7 +14,7 @@ namespace AutoSmart.Utility
     /// left to the binding of its Value (Mono throws on these and stops filling the controls after);
     /// a combo whose list is refilled selects the list's current row again; and a BindingSource's
     /// PositionChanged handlers, which Mono calls before the bindings show the new row, hear it again
-    /// once they have.
+    /// once they have; and a toolbar click writes the bound values that have changed since their row was shown.
     /// </summary>
     static class MonoBinding
     {
@@ -20,18 +22,33 @@ namespace AutoSmart.Utility
 
         public static void Apply(UserControl screen)
         {
-            Format(screen);
+            HashSet<Binding> changed = new HashSet<Binding>();
+            Format(screen, changed);
             // By Load every combo and binding has joined its list, so these handlers run after theirs.
             HashSet<BindingSource> sources = new HashSet<BindingSource>();
-            screen.Load += delegate { Follow(screen, sources); };
+            screen.Load += delegate { Follow(screen, sources, changed); };
         }
 
-        private static void Format(Control parent)
+        // The binding that is showing its row's value: from its Format to its control's change.
+        private static Binding showing;
+
+        private static void Format(Control parent, HashSet<Binding> changed)
         {
             foreach (Binding b in parent.DataBindings)
+            {
                 b.Format += Format;
+                b.Format += delegate { changed.Remove(b); showing = b; };
+                // A change is the user's or the code's, unless the binding makes it itself to show its row.
+                TypeDescriptor.GetEvents(b.Control)[b.PropertyName + "Changed"].AddEventHandler(b.Control, (EventHandler)delegate
+                {
+                    if (showing == b && new StackTrace().GetFrames().Any(f => f.GetMethod().DeclaringType == typeof(Binding)))
+                        showing = null;
+                    else
+                        changed.Add(b);
+                });
+            }
             foreach (Control c in parent.Controls)
-                Format(c);
+                Format(c, changed);
         }
 
         private static void Format(object sender, ConvertEventArgs e)
@@ -43,14 +60,16 @@ namespace AutoSmart.Utility
                 e.Value = TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
         }
 
-        // What .NET's EndEdit writes: every bound value that parses (Mono's Validate and EndEdit write none).
-        private static void Pull(HashSet<BindingSource> sources)
+        // What .NET's EndEdit writes: every bound value that parses and has changed since its row was shown (Mono's
+        // Validate and EndEdit write none). A control left as it was, such as a label bound to the same column as a
+        // box, so does not write its old value over the box's new one.
+        private static void Pull(HashSet<BindingSource> sources, HashSet<Binding> changed)
         {
             foreach (BindingSource source in sources)
                 foreach (Binding b in source.CurrencyManager.Bindings)
                     try
                     {
-                        if (b.IsBinding)
+                        if (b.IsBinding && changed.Remove(b))
                             b.WriteValue();
                     }
                     catch (Exception)
@@ -58,7 +77,7 @@ namespace AutoSmart.Utility
                     }
         }
 
-        private static void Follow(Control parent, HashSet<BindingSource> sources)
+        private static void Follow(Control parent, HashSet<BindingSource> sources, HashSet<Binding> changed)
         {
             ComboBox cmb = parent as ComboBox;
             if (cmb != null && cmb.DataSource != null)
@@ -72,7 +91,7 @@ namespace AutoSmart.Utility
             }
             ToolStrip strip = parent as ToolStrip;
             if (strip != null)
-                strip.ItemClicked += delegate { Pull(sources); };
+                strip.ItemClicked += delegate { Pull(sources, changed); };
             foreach (Binding b in parent.DataBindings)
             {
                 BindingSource source = b.DataSource as BindingSource;
@@ -80,7 +99,7 @@ namespace AutoSmart.Utility
                     source.CurrencyManager.PositionChanged += (s, e) => onPositionChanged.Invoke(source, new object[] { e });
             }
             foreach (Control c in parent.Controls)
-                Follow(c, sources);
+                Follow(c, sources, changed);
         }
     }
 }
