@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AutoSmart.Code.BLL;
 using AutoSmart.Code.BO;
@@ -115,6 +116,26 @@ namespace AutoSmart.Tests
             });
             Assert.Equal(DialogResult.OK, AuthenticateTests.Login("clerk", "secret"));
             Assert.Equal("Entry Clerk", Authenticate.Role);
+        }
+
+        [Fact]
+        public void AfterADeleteTheGridAndTheEditorShowTheSameUser()
+        {
+            foreach (string user in new[] { "del1", "del2", "del3" })
+                db.Scalar("INSERT INTO [User] (username, password, role) SELECT N'" + user + "', N'pw', MIN(ID) FROM Role");
+            Docked(new ManageUsers(), form =>
+            {
+                DataGridView grid = Ui.Find<DataGridView>(form, "gvUsers");
+                // The row is clicked as with the mouse.
+                var cell = grid.GetCellDisplayRectangle(0, grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "del1").Index, false);
+                var mouse = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                foreach (string step in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(grid, new object[] { mouse });
+                Ui.Run(() => Ui.Find<ToolStrip>(form, "toolStrip1").Items["tsbDelete"].PerformClick(), box => Ui.Close(box, DialogResult.OK));
+                Assert.Equal("del2", grid.CurrentRow.Cells[0].Value);
+                Assert.Equal("del2", Ui.Find<TextBox>(form, "username").Text);
+            });
+            db.Scalar("DELETE FROM [User] WHERE username LIKE N'del%'");
         }
     }
 }

@@ -101,7 +101,11 @@ namespace AutoSmart.Tests
         {
             using (Form form = Open(new ParamModel()))
             {
+                // A maker cell of the grid current, as after a click on it, chooses no maker for the new row.
+                var grid = Ui.Find<DataGridView>(form, "grid");
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "parent_child").Index, 2];
                 Add(form, "77", "Prius");
+                Assert.Equal("", Ui.Find<ComboBox>(form, "parent_child").Text);
                 Assert.Equal(new[] { "Error" }, Save(form));
                 Assert.True(Ui.Find<Label>(form, "parent_childError").Visible);
                 Ui.Find<ComboBox>(form, "parent_child").SelectedValue = "TOY";

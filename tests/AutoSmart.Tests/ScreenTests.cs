@@ -77,6 +77,9 @@ namespace AutoSmart.Tests
                         Assert.Contains("Civic", Column(report, "AutoSmartDataSet_inv_auto_model_v", "model_desc"));
                     else
                         Assert.Equal(new[] { families[n] }, Column(report, "AutoSmartDataSet_inv_parameters", "parent_code").Distinct());
+                    // A category is listed with its maker and model.
+                    if (families[n] == "CATEGORY")
+                        Assert.Contains("HON/01", Column(report, "AutoSmartDataSet_inv_parameters", "parent_child"));
                 }
         }
 

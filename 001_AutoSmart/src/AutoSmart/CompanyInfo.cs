@@ -64,12 +64,14 @@ namespace AutoSmart
             this.btnOK.Text = "OK";
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.AcceptButton = this.btnOK;
-            this.ClientSize = new Size(350, 85);
             this.ControlBox = false;
             this.Controls.AddRange(new Control[] { this.lblCompany, this.txtCompany, this.lblCompanyError, this.btnOK });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Company Information";
+            // Set after the caption: without a control box, a form without a caption has no title bar, so Mono would
+            // size the window for none and then lose the title bar's height from the client area.
+            this.ClientSize = new Size(350, 85);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -886,10 +886,11 @@ namespace Ribbonpad
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            // Both the start and Log Out ask who is working; Cancel ends the program.
+            // Both the start and Log Out ask who is working; Cancel ends the program, once the window has finished
+            // loading: exiting within Load disposes the window that is about to be shown.
             if (new AutoSmart.Authenticate().ShowDialog() != DialogResult.OK)
             {
-                Application.Exit();
+                BeginInvoke(new MethodInvoker(Application.Exit));
                 return;
             }
             // Undo every role-based change before RestrictAccess hides items. Otherwise a second

@@ -63,7 +63,7 @@ namespace Microsoft.Reporting.WinForms
             catch (Exception e)
             {
                 shown.Clear();
-                shown.Add(new Label { Name = "error", Text = e.Message });
+                shown.Add(new Label { Name = "error", Text = e.Message, UseMnemonic = false });
             }
             SuspendLayout();
             foreach (Control old in Controls.Cast<Control>().ToList())
@@ -84,6 +84,8 @@ namespace Microsoft.Reporting.WinForms
             var grid = new DataGridView { Name = name, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
             foreach (string column in columns)
                 grid.Columns.Add(column, column);
+            // Mono draws a cell's text with "&" as a mnemonic prefix; doubled, it shows as it is.
+            grid.CellFormatting += (s, e) => { if (e.Value is string text) e.Value = text.Replace("&", "&&"); };
             return grid;
         }
     }

@@ -136,7 +136,17 @@ namespace AutoSmart.UserControls
             DataRowView current = bindingSource.Current as DataRowView;
             InnerPanel.Enabled = tsbDelete.Enabled = saveItem.Enabled = current != null;
             foreach (Control key in keys)
+            {
                 key.Enabled = current != null && (current.IsNew || current.Row.RowState == DataRowState.Added);
+                // A row without its parent shows an empty list. Clearing a list moves it to its first entry on Mono, which
+                // the binding would take for the row's parent, unless it is there already: so it is cleared twice.
+                ComboBox parent = key as ComboBox;
+                if (parent != null && current != null && current["parent_child"].ToString() == string.Empty)
+                {
+                    parent.SelectedIndex = -1;
+                    parent.SelectedIndex = -1;
+                }
+            }
             hideErrors();
         }
 
