@@ -14,7 +14,7 @@ namespace AutoSmart.Utility
     /// left to the binding of its Value (Mono throws on these and stops filling the controls after);
     /// a combo whose list is refilled selects the list's current row again; and a BindingSource's
     /// PositionChanged handlers, which Mono calls before the bindings show the new row, hear it again
-    /// once they have; and a toolbar click writes the bound values that have changed since their row was shown.
+    /// once they have. A toolbar click writes the bound values that have changed since their row was shown.
     /// </summary>
     static class MonoBinding
     {
