@@ -159,8 +159,7 @@ namespace AutoSmart.UserControls
         {
             if (Current == null || MessageBoxEx.Show("Are you sure you want to delete the selected Job", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                 return;
-            Current.Delete();
-            inv_auto_costsTableAdapter.Update(autoSmartDataSet.inv_auto_costs);
+            FormFields.Delete(inv_auto_costsBindingSource, Current, () => inv_auto_costsTableAdapter.Update(autoSmartDataSet.inv_auto_costs));
             inv_auto_costsBindingSource_PositionChanged(sender, e);
             ShowTotal();
         }

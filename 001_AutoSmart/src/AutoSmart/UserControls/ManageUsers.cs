@@ -116,12 +116,7 @@ namespace AutoSmart.UserControls
         {
             if (Current == null || MessageBoxEx.Show("Are you sure you want to delete the selected User", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                 return;
-            // The next user takes the deleted one's place in the grid and in the editor: on Mono the list's position
-            // otherwise moves one further than the grid's.
-            int at = userBindingSource.Position;
-            Current.Delete();
-            userTableAdapter.Update(autoSmartDataSet.User);
-            userBindingSource.Position = Math.Min(at, userBindingSource.Count - 1);
+            FormFields.Delete(userBindingSource, Current, () => userTableAdapter.Update(autoSmartDataSet.User));
             userBindingSource_PositionChanged(sender, e);
         }
 

@@ -76,6 +76,18 @@ namespace AutoSmart.Utility
             }
         }
 
+        /// <summary>
+        /// Deletes the current row and saves the deletion; the next row takes its place in the grid and in the editor
+        /// (on Mono the list's position otherwise moves one further than the grid's).
+        /// </summary>
+        public static void Delete(BindingSource source, DataRow row, Action save)
+        {
+            int at = source.Position;
+            row.Delete();
+            save();
+            source.Position = Math.Min(at, source.Count - 1);
+        }
+
         private static void Put(Control c, object v)
         {
             bool none = v is DBNull;
