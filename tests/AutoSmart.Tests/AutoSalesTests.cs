@@ -103,15 +103,44 @@ namespace AutoSmart.Tests
         }
 
         [Fact]
-        public void AReopenedSaleShowsAndKeepsItsPaymentTypeAndCloser()
+        public void AReopenedSaleKeepsItsPaymentTypeAndCloserAndSavesTheDatesShownAndWhoSavedIt()
         {
-            db.Scalar("UPDATE inv_auto_details SET paymenttype = N'FI', closed_by = N'MJ' WHERE auto_id = N'" + autoId + "'");
+            db.Scalar("UPDATE inv_auto_details SET paymenttype = N'FI', closed_by = N'MJ', sale_date = NULL WHERE auto_id = N'" + autoId + "'");
             Load();
             Assert.Equal("Financed", Find<ComboBox>("inv_auto_payment_vComboBox").Text);
             Assert.Equal("Mary Jones", Find<ComboBox>("closedByComboBox").Text);
+            string[] dates = { "sale_date", "IssueDate", "ExpireDate" };
+            DateTime[] shown = Array.ConvertAll(new[] { "sale_dateDateTimePicker", "issueDateDateTimePicker", "expireDateDateTimePicker" }, p => Find<DateTimePicker>(p).Value.Date);
             Ui.Run(() => Click("inv_auto_detailsBindingNavigatorSaveItem"), box => Ui.Close(box, DialogResult.No));
             Assert.Equal("FI", Saved("paymenttype"));
             Assert.Equal("MJ", Saved("closed_by"));
+            Assert.Equal(shown, Array.ConvertAll(dates, d => Saved(d) is DateTime saved ? saved.Date : DateTime.MinValue));
+            Assert.Equal("admin", Saved("updated_by"));
+            Assert.IsType<DateTime>(Saved("updated_date"));
+        }
+
+        [Fact]
+        public void AnUnsoldVehicleOpenedAfterASaleShowsNoneOfItsTaxAmountOrPrice()
+        {
+            string unsold = autoId + "U";
+            db.Scalar("INSERT INTO inv_auto_details (auto_id, auto_vin_no, auto_maker, auto_model, auto_year, auto_status, auto_location) VALUES (N'" + unsold + "', N'" + unsold + "', N'HON', N'01', 2013, N'AV', N'LT')");
+            Load();
+            Find<RadioButton>("rbID").PerformClick();
+            Find<TextBox>("txtKeyword").Text = unsold;
+            Find<ComboBox>("cmbCustomer").SelectedValue = "ALL";
+            Find<Button>("btnSearch").PerformClick();
+            DataGridView grid = Find<DataGridView>("gvSearchResult");
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+            Assert.Equal(unsold, Find<Label>("auto_idLabel1").Text);
+            Assert.Equal("", Find<Label>("txtTaxAmount").Text);
+            string receipt = null;
+            Ui.Run(() => Find<Button>("btnCheckReceipt").PerformClick(), dialog =>
+            {
+                receipt = Ui.Find<Label>(dialog, "lblTotal").Text;
+                dialog.Close();
+            });
+            Assert.StartsWith("Sale Price: " + 0.ToString("C"), receipt);
         }
 
         [Fact]

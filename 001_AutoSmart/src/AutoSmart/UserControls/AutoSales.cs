@@ -314,7 +314,10 @@ namespace AutoSmart.UserControls
             lblNetPrice.Text = calcNetPrice();
 
             // EndEdit commits the current row's pending control edits before Update sends changed
-            // rows to the database.
+            // rows to the database. Mono's toolbar wrote them before this handler set the audit
+            // labels, so these write their own.
+            updated_byLabel1.DataBindings["Text"].WriteValue();
+            updated_dateLabel1.DataBindings["Text"].WriteValue();
             this.inv_auto_detailsBindingSource.EndEdit();
             this.inv_auto_detailsTableAdapter.Update(this.autoSmartDataSet.inv_auto_details);
 
@@ -454,13 +457,16 @@ namespace AutoSmart.UserControls
             {
 
                 // Tax fields are cleared before loading, so the previous sale's rate and amount do
-                // not linger.
+                // not linger. The customer list that FillSalesInfo refills works them out again on
+                // the previous sale's price, so the amount and net price are cleared after it too.
                 hideErrors();
                 clearTaxValues();
                 MainPanel.Enabled = true;
                 // Column 0 is the hidden auto_id column.
                 string id = gvSearchResult[0, e.RowIndex].Value.ToString();
                 FillSalesInfo(id);
+                txtTaxAmount.Text = string.Empty;
+                salePrice = 0;
                 auto_vin_noTextBox.Focus();
 
                 lblNetPrice.Text = calcNetPrice(); 

@@ -12,7 +12,7 @@ namespace AutoSmart.Utility
     /// Makes a screen's data binding behave on Mono as on .NET Framework where Mono's differs: a bool
     /// shows as a CheckState, NULL leaves a value-typed property as it was and a date picker's text is
     /// left to the binding of its Value (Mono throws on these and stops filling the controls after);
-    /// a combo whose list is refilled selects the list's current row again; and a BindingSource's
+    /// a combo whose list is refilled selects the list's current row again; a hidden control is bound too; and a BindingSource's
     /// PositionChanged handlers, which Mono calls before the bindings show the new row, hear it again
     /// once they have. A toolbar click writes the bound values that have changed since their row was shown.
     /// </summary>
@@ -36,8 +36,15 @@ namespace AutoSmart.Utility
         {
             foreach (Binding b in parent.DataBindings)
             {
-                b.Format += Format;
-                b.Format += delegate { changed.Remove(b); showing = b; };
+                b.Format += delegate (object sender, ConvertEventArgs e)
+                {
+                    showing = b;
+                    // A NULL that leaves the control's value on screen shows a value the row lacks, which is written as a change.
+                    if (Format(b, e))
+                        changed.Add(b);
+                    else
+                        changed.Remove(b);
+                };
                 // A change is the user's or the code's, unless the binding makes it itself to show its row.
                 TypeDescriptor.GetEvents(b.Control)[b.PropertyName + "Changed"].AddEventHandler(b.Control, (EventHandler)delegate
                 {
@@ -51,18 +58,19 @@ namespace AutoSmart.Utility
                 Format(c, changed);
         }
 
-        private static void Format(object sender, ConvertEventArgs e)
+        private static bool Format(Binding b, ConvertEventArgs e)
         {
-            Binding b = (Binding)sender;
+            bool keep = e.Value == DBNull.Value && e.DesiredType.IsValueType;
             if (e.Value is bool && e.DesiredType == typeof(CheckState))
                 e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked;
-            else if (e.Value == DBNull.Value && e.DesiredType.IsValueType || b.Control is DateTimePicker && e.DesiredType == typeof(string))
+            else if (keep || b.Control is DateTimePicker && e.DesiredType == typeof(string))
                 e.Value = TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
+            return keep;
         }
 
-        // What .NET's EndEdit writes: every bound value that parses and has changed since its row was shown (Mono's
-        // Validate and EndEdit write none). A control left as it was, such as a label bound to the same column as a
-        // box, so does not write its old value over the box's new one.
+        // What .NET's EndEdit writes: every bound value that parses and has changed since its row was shown, or that
+        // a NULL left on screen (Mono's Validate and EndEdit write none). A control left as it was, such as a label
+        // bound to the same column as a box, so does not write its old value over the box's new one.
         private static void Pull(HashSet<BindingSource> sources, HashSet<Binding> changed)
         {
             foreach (BindingSource source in sources)
@@ -92,6 +100,11 @@ namespace AutoSmart.Utility
             ToolStrip strip = parent as ToolStrip;
             if (strip != null)
                 strip.ItemClicked += delegate { Pull(sources, changed); };
+            // Mono binds a control once its handle is made, which a hidden control's never is unless asked for.
+            if (parent.DataBindings.Count > 0 && !parent.IsHandleCreated)
+            {
+                IntPtr handle = parent.Handle;
+            }
             foreach (Binding b in parent.DataBindings)
             {
                 BindingSource source = b.DataSource as BindingSource;
