@@ -12,9 +12,10 @@ namespace AutoSmart.Utility
     /// Makes a screen's data binding behave on Mono as on .NET Framework where Mono's differs: a bool
     /// shows as a CheckState, NULL leaves a value-typed property as it was and a date picker's text is
     /// left to the binding of its Value (Mono throws on these and stops filling the controls after);
-    /// a combo whose list is refilled selects the list's current row again; a hidden control is bound too; and a BindingSource's
-    /// PositionChanged handlers, which Mono calls before the bindings show the new row, hear it again
-    /// once they have. A toolbar click writes the bound values that have changed since their row was shown.
+    /// a combo whose list is refilled selects the list's current row again; a hidden control is bound
+    /// too; and a BindingSource's PositionChanged handlers, which Mono calls before the bindings show the
+    /// new row, hear it again once they have. A toolbar click writes the bound values that have changed
+    /// since their row was shown.
     /// </summary>
     static class MonoBinding
     {
