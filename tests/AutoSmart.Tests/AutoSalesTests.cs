@@ -89,6 +89,9 @@ namespace AutoSmart.Tests
             Load();
             TextBox price = Find<TextBox>("sale_priceTextBox");
             price.Text = "12k";
+            // Leaving the box works out the net price again; there is none for a price that is no number.
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(price, new object[] { EventArgs.Empty });
+            Assert.Equal("", Find<Label>("lblNetPrice").Text);
             var seen = Ui.Run(() => Click("inv_auto_detailsBindingNavigatorSaveItem"), box => box.Close(), box => box.Close());
             Assert.Equal(new[] { "Error", "Error" }, seen);
             Assert.True(Find<Label>("SalePriceError").Visible);

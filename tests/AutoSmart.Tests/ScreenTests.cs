@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AutoSmart.UserControls;
 using AutoSmart.Utility;
@@ -50,10 +52,18 @@ namespace AutoSmart.Tests
                 Ui.Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Contains("Don Quixote", Column(form, "gvSearchResult", "nameDataGridViewTextBoxColumn"));
                 Assert.DoesNotContain("Olga Otherrow", Column(form, "gvSearchResult", "nameDataGridViewTextBoxColumn"));
+                Ui.Find<TextBox>(form, "txtID").Text = "abc";
+                Assert.Equal(new[] { "Error" }, Ui.Run(() => Ui.Find<Button>(form, "btnSearch").PerformClick(), box => box.Close()));
                 Ui.Find<RadioButton>(form, "rbName").PerformClick();
                 Ui.Find<TextBox>(form, "txtID").Text = "quix";
                 Ui.Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(new[] { id }, Column(form, "gvSearchResult", "contactidDataGridViewTextBoxColumn"));
+                // Pointing at a result shows its details just below that cell.
+                DataGridView grid = Ui.Find<DataGridView>(form, "gvSearchResult");
+                typeof(DataGridView).GetMethod("OnCellMouseEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+                Rectangle cell = grid.RectangleToScreen(grid.GetCellDisplayRectangle(1, 0, false)), content = grid[1, 0].ContentBounds;
+                Assert.Equal(new Point(cell.Left + content.Left, cell.Top + content.Bottom + 4), Application.OpenForms["SuperTooltip"].Location);
+                typeof(Control).GetMethod("OnMouseLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
 
                 Ui.Run(() => nav["tsbDelete"].PerformClick(), box => Ui.Close(box, DialogResult.OK));
                 Assert.Equal(0, db.Scalar("SELECT COUNT(*) FROM inv_contacts WHERE last_name = N'Quixote'"));

@@ -41,9 +41,10 @@ namespace SuperTooltip
         {
             get
             {
+                // ContentBounds is relative to the cell, so it is moved by the cell's place in the
+                // grid, then converted to the screen coordinates the tooltip places itself in.
                 Rectangle bounds = cell.ContentBounds;
-                // The tooltip places itself in screen coordinates, so the location is converted
-                // through the owning grid.
+                bounds.Offset(cell.DataGridView.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false).Location);
                 bounds.Location = cell.DataGridView.PointToScreen(bounds.Location);
                 return bounds;
             }

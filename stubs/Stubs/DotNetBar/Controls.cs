@@ -134,9 +134,8 @@ namespace DevComponents.DotNetBar
             width = Math.Max(width, Line(info.Header, new Font(font, FontStyle.Bold), ref y));
             width = Math.Max(width, Line(info.Body, font, ref y));
             width = Math.Max(width, Line(info.Footer, font, ref y));
-            // Below the pointer, a cursor's height down, so that the row it points at stays free for a click.
-            Point at = Control.MousePosition;
-            tip.Location = new Point(at.X, at.Y + SystemInformation.CursorSize.Height);
+            Rectangle r = provider.ComponentRectangle;
+            tip.Location = new Point(r.Left, r.Bottom + 4);
             tip.ClientSize = new Size(Math.Max(width + 12, MinimumTooltipSize.Width), Math.Max(y + 2, MinimumTooltipSize.Height));
             tip.Show();
         }

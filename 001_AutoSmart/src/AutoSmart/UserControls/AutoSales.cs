@@ -664,19 +664,20 @@ namespace AutoSmart.UserControls
         /// <summary>
         /// Net price is the sale price plus the rate in txtTax, read as a percentage. Example:
         /// price 12000 at rate 6.5 gives a tax of 780 and a net of 12780. When either the rate or
-        /// the price is empty, it returns null and leaves the tax amount label as it was.
+        /// the price is empty or not a number, it returns null and leaves the tax amount label as
+        /// it was.
         /// </summary>
         private string calcNetPrice()
         {
-            if (this.txtTax.Text != string.Empty && this.sale_priceTextBox.Text != string.Empty)
+            double salesTax, listPrice;
+            if (this.txtTax.Text != string.Empty && this.sale_priceTextBox.Text != string.Empty
+                && double.TryParse(this.txtTax.Text, out salesTax) && double.TryParse(this.sale_priceTextBox.Text, out listPrice))
             {
 
                // A waived tax counts as a zero rate, so net equals the sale price. The rate shown
                // in txtTax is left unchanged.
-               double salesTax = waiveTaxCheckBox.Checked ? 0 : Convert.ToDouble(txtTax.Text);
+               salesTax = waiveTaxCheckBox.Checked ? 0 : salesTax;
                salesTax = salesTax / 100;
-
-                double listPrice = Convert.ToDouble(sale_priceTextBox.Text);
 
                double totalListPrice = listPrice + (listPrice * salesTax);
 

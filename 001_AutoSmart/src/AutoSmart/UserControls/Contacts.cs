@@ -50,8 +50,7 @@ namespace AutoSmart.UserControls
             inv_contactsBindingSource_PositionChanged(sender, e);
             isFilling = false;
 
-            // Stays true after Load ends. Only a double-click on a search result sets it back to
-            // false.
+            // True while the tables fill; set back to false once they are filled.
             isFilling = true;
             gvSearchResult.Visible = false;
 
@@ -63,6 +62,7 @@ namespace AutoSmart.UserControls
             inv_auto_state_vTableAdapter.Fill(autoSmartDataSet.inv_auto_state_v);
             inv_contact_type_vTableAdapter.Fill(autoSmartDataSet.inv_contact_type_v);
             inv_contactsTableAdapter.Fill(autoSmartDataSet.inv_contacts);
+            isFilling = false;
             // With no contacts, nothing can be edited or deleted until a row is added.
             if (inv_contactsBindingSource.Count == 0)
             {
@@ -293,7 +293,7 @@ namespace AutoSmart.UserControls
                         contact_idTextBox.Text = autoSmartDataSet.MaxID[0][0].ToString();
                     }
                     setEnabled(true);
-                    inv_contactsBindingNavigatorSaveItem.Enabled = true;
+                    bindingNavigatorAddNewItem.Enabled = true;
                 }
                 catch (DBConcurrencyException)
                 {
@@ -318,22 +318,27 @@ namespace AutoSmart.UserControls
             {
                 if (txtID.Text != string.Empty)
                 {
+                    int id;
+                    if (!int.TryParse(txtID.Text, out id))
+                    {
+                        DevComponents.DotNetBar.MessageBoxEx.Show("ID should be Numeric", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     if (rbCustomer.Checked)
                     {
-                        // Convert.ToInt32 throws on text that is not a whole number.
-                        this.searchContactsTableAdapter.FillByID(this.autoSmartDataSet.searchContacts, "C", Convert.ToInt32(txtID.Text));
+                        this.searchContactsTableAdapter.FillByID(this.autoSmartDataSet.searchContacts, "C", id);
                     }
                     if (rbVendor.Checked)
                     {
-                        this.searchContactsTableAdapter.FillByID(this.autoSmartDataSet.searchContacts, "V", Convert.ToInt32(txtID.Text));
+                        this.searchContactsTableAdapter.FillByID(this.autoSmartDataSet.searchContacts, "V", id);
                     }
                     if (rbAll.Checked)
                     {
-                        this.searchContactsTableAdapter.FillAllByID(this.autoSmartDataSet.searchContacts, Convert.ToInt32(txtID.Text));
+                        this.searchContactsTableAdapter.FillAllByID(this.autoSmartDataSet.searchContacts, id);
                     }
                     if (rbBoth.Checked)
                     {
-                        this.searchContactsTableAdapter.FillByID(this.autoSmartDataSet.searchContacts, "B", Convert.ToInt32(txtID.Text));
+                        this.searchContactsTableAdapter.FillByID(this.autoSmartDataSet.searchContacts, "B", id);
                     }
                 }
                 else
@@ -450,14 +455,13 @@ namespace AutoSmart.UserControls
                     {
                         inv_contactsTableAdapter.Delete(Convert.ToInt32(Id));
                     }
-                    // RemoveCurrent also drops the current search-result row, whichever row that
-                    // is.
+                    // The current search-result row goes too when it is this contact.
                     DataRow row = ((DataRowView)inv_contactsBindingSource.Current).Row;
                     inv_contactsBindingSource.RemoveCurrent();
                     // Already deleted in the database: the next Update must not send it again.
                     if (row.RowState == DataRowState.Deleted)
                         row.AcceptChanges();
-                    if (searchContactsBindingSource.Current != null)
+                    if (searchContactsBindingSource.Current != null && ((DataRowView)searchContactsBindingSource.Current)["contact_id"].ToString() == Id)
                     {
                         searchContactsBindingSource.RemoveCurrent();
                     }
