@@ -93,21 +93,16 @@ namespace License
 		}
 
 		/// <summary>
-		/// Open, or create, registry HKEY_CLASSES_ROOT under this root
+		/// Open, or create, registry key HKEY_CLASSES_ROOT\name, where file associations live
 		/// </summary>
 		private RegistryKey getRegKeyFromClassesRoot(string name)
 		{
 			try
 			{
 				RegistryKey regKey = null;
-				int idx = name.LastIndexOf("\\");
-				if (idx != -1)
-					name = name.Substring(0,idx);
-				else
-					name="";
-				regKey =Registry.ClassesRoot.OpenSubKey(sRootName + "\\"+ name ,true);
+				regKey =Registry.ClassesRoot.OpenSubKey(name ,true);
 				if (regKey==null)
-					regKey = Registry.ClassesRoot.CreateSubKey(sRootName + "\\"+ name);
+					regKey = Registry.ClassesRoot.CreateSubKey(name);
 				
 				return regKey;
 			}
@@ -206,7 +201,7 @@ namespace License
 				rKey.Close();
 				
 				rKey = getRegKeyFromClassesRoot(FileType + "\\Shell\\open\\command");
-				rKey.SetValue("",ApplicationPath + " %1");
+				rKey.SetValue("","\"" + ApplicationPath + "\" \"%1\"");
 				rKey.Close();
 			}
 			catch (System.Exception e)

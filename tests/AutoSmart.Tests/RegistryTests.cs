@@ -19,6 +19,8 @@ namespace AutoSmart.Tests
             Assert.Equal("value", reg["Sub\\Name"]);
             Assert.Equal("top", reg["Plain"]);
             Assert.Equal(new[] { "c.txt", "a.txt", "b.txt" }, reg.RecentFiles.ToArray());
+            reg.SaveOpenWith(root, root + "File", "/opt/Auto Smart/AutoSmart.exe");
+            AssertOpensWith(root, root + "File");
 
             reg.Delete();
             Assert.Null(Registry.CurrentUser.OpenSubKey("Software\\" + root));
@@ -34,9 +36,26 @@ namespace AutoSmart.Tests
 
             Assert.Equal("value", reg["Sub\\Name"]);
             Assert.Equal(new[] { "z", "y" }, reg.RecentFiles.ToArray());
+            reg.SaveOpenWith(root, root + "File", "/opt/Auto Smart/AutoSmart.exe");
+            AssertOpensWith(root, root + "File");
 
             reg.Delete();
             Assert.Null(Registry.CurrentUser.OpenSubKey("Software\\" + root));
+        }
+
+        /// <summary>The extension's key names the file type, whose open command runs the program on the file, both paths quoted.</summary>
+        private static void AssertOpensWith(string extension, string fileType)
+        {
+            try
+            {
+                Assert.Equal(fileType, Registry.ClassesRoot.OpenSubKey("." + extension).GetValue(""));
+                Assert.Equal("\"/opt/Auto Smart/AutoSmart.exe\" \"%1\"", Registry.ClassesRoot.OpenSubKey(fileType + "\\Shell\\open\\command").GetValue(""));
+            }
+            finally
+            {
+                Registry.ClassesRoot.DeleteSubKeyTree("." + extension, false);
+                Registry.ClassesRoot.DeleteSubKeyTree(fileType, false);
+            }
         }
     }
 }

@@ -114,26 +114,17 @@ namespace AutoSmart.Utility
         }
 
         /// <summary>
-        /// Same split as the current-user helper, but under HKEY_CLASSES_ROOT with the root prefix,
-        /// so writing there can fail without elevated rights.
+        /// Opens, or creates, the key of that full name under HKEY_CLASSES_ROOT, where file
+        /// associations live; writing there can fail without elevated rights.
         /// </summary>
         private RegistryKey getRegKeyFromClassesRoot(string name)
         {
             try
             {
-                int num = name.LastIndexOf("\\");
-                if (num != -1)
-                {
-                    name = name.Substring(0, num);
-                }
-                else
-                {
-                    name = "";
-                }
-                RegistryKey result = Registry.ClassesRoot.OpenSubKey(this.sRootName + "\\" + name, true);
+                RegistryKey result = Registry.ClassesRoot.OpenSubKey(name, true);
                 if (result == null)
                 {
-                    result = Registry.ClassesRoot.CreateSubKey(this.sRootName + "\\" + name);
+                    result = Registry.ClassesRoot.CreateSubKey(name);
                 }
                 return result;
             }
@@ -226,9 +217,9 @@ namespace AutoSmart.Utility
                 this.rKey.SetValue("", FileType);
                 this.rKey.Close();
                 this.rKey = this.getRegKeyFromClassesRoot(FileType + "\\Shell\\open\\command");
-                // The path is not quoted, so a path containing spaces is split by the shell; %1 is
-                // replaced with the opened file's path.
-                this.rKey.SetValue("", ApplicationPath + " %1");
+                // Both paths are quoted, so spaces in them do not split the command; %1 is replaced
+                // with the opened file's path.
+                this.rKey.SetValue("", "\"" + ApplicationPath + "\" \"%1\"");
                 this.rKey.Close();
             }
             catch (Exception ex)
