@@ -140,6 +140,11 @@ namespace AutoSmart.Tests
                     Ui.Find<Button>(main, screen.Split(':')[0]).PerformClick();
                     Assert.Equal(screen.Split(':')[1], panel.Controls[0].GetType().Name);
                 }
+                // Close shuts the screen and shows the main picture again; the program goes on.
+                Ui.Find<Button>(main, "buttonItem1").ContextMenuStrip.Items["buttonItem4"].PerformClick();
+                Assert.True(main.Visible);
+                Assert.Empty(panel.Controls);
+                Assert.NotNull(panel.BackgroundImage);
                 string[] setup = { "Maker", "Model", "Category", "Color", "Status", "Location", "State", "Country", "Reference", "ContactType",
                     "CommissionPayee", "ChargebackType", "FloorPlanType", "Grade", "Payment", "CostListing" };
                 ToolStripItemCollection items = Ui.Find<Button>(main, "btnSetup").ContextMenuStrip.Items;

@@ -1218,7 +1218,6 @@ namespace Ribbonpad
             this.buttonFile.Name = "buttonFile";
             this.buttonFile.ShowSubItems = false;
             this.buttonFile.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.menuFileContainer,
             this.menuFileContainer});
             this.buttonFile.Text = "F&ile";
             // 
@@ -1229,7 +1228,6 @@ namespace Ribbonpad
             this.menuFileContainer.MinimumSize = new System.Drawing.Size(0, 0);
             this.menuFileContainer.Name = "menuFileContainer";
             this.menuFileContainer.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.menuFileTwoColumnContainer,
             this.menuFileTwoColumnContainer,
             this.buttonExit,
             this.menuFileBottomContainer});

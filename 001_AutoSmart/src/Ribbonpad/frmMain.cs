@@ -596,10 +596,6 @@ namespace Ribbonpad
         {
             disposeExistingControl();
             splitContainer.Panel2.BackgroundImage = AutoSmart.Properties.Resources.mainimg;
-
-                // Application.Exit also closes any modeless report windows opened with Show.
-                Application.Exit();
-
         }
 
         private void btnGrades_Click(object sender, EventArgs e)
@@ -768,8 +764,12 @@ namespace Ribbonpad
             OpenFileDialog openFile = new OpenFileDialog();
             if (openFile.ShowDialog().Equals(DialogResult.OK))
             {
-                // Image.FromFile keeps the file locked for as long as the Image exists.
+                // Image.FromFile keeps the file locked for as long as the Image exists, so the one
+                // it replaces is disposed.
+                System.Drawing.Image previous = splitContainer.Panel2.BackgroundImage;
                 splitContainer.Panel2.BackgroundImage = System.Drawing.Image.FromFile(openFile.FileName);
+                if (previous != null)
+                    previous.Dispose();
             }
         }
 

@@ -55,7 +55,9 @@ namespace AutoSmart.Utility
         {
             int iResult = 0;
 
-            SqlConnection conn = new SqlConnection(connectionString);
+            // Disposed however the method ends, so an unreadable file or a failure other than a
+            // SqlException does not leave the connection open.
+            using SqlConnection conn = new SqlConnection(connectionString);
             conn.Open();
 
             string script = "";
