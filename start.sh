@@ -1,20 +1,20 @@
 #!/bin/bash
 # Starts AutoSmart: builds if needed, starts the SQL Server stand-in on 127.0.0.1 (unless one
 # already answers) with its data under ~/.autosmart, creates the AutoSmart database from
-# 001_AutoSmart/db/AutoSmart.sql the first time, then runs AutoSmart.exe on Mono.
+# AutoSmart/db/AutoSmart.sql the first time, then runs AutoSmart.exe on Mono.
 set -e
 cd "$(dirname "$0")"
 PORT=14330
 DATA="$HOME/.autosmart/data"
-EXE=001_AutoSmart/src/bin/Debug/net48/AutoSmart.exe
+EXE=AutoSmart/src/bin/Debug/net48/AutoSmart.exe
 SERVER=stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll
 # dotnet build only rebuilds what has changed.
-dotnet build -nologo -v q 001_AutoSmart/src/AutoSmart.csproj
+dotnet build -nologo -v q AutoSmart/src/AutoSmart.csproj
 dotnet build -nologo -v q stubs/SqlServer/SqlServer.csproj
 mkdir -p "$DATA"
 answers() { (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; }
 if ! answers; then
-  dotnet "$SERVER" --port $PORT --data "$DATA" --init 001_AutoSmart/db/AutoSmart.sql &
+  dotnet "$SERVER" --port $PORT --data "$DATA" --init AutoSmart/db/AutoSmart.sql &
   SERVER_PID=$!
   trap 'kill $SERVER_PID 2>/dev/null' EXIT
   i=0

@@ -37,7 +37,7 @@ namespace AutoSmart.Tests
             server.StandardOutput.ReadLine();
             ConnectionString = "Data Source=127.0.0.1," + port + ";Initial Catalog=AutoSmart;User ID=autosmart;Password=autosmart";
             Properties.Settings.Default["AutoSmartConnectionString"] = ConnectionString;
-            if (Utility.DBMaintenance.RunScript(ConnectionString, Path.Combine(Root, "001_AutoSmart", "db", "AutoSmart.sql")) == -1)
+            if (Utility.DBMaintenance.RunScript(ConnectionString, Path.Combine(Root, "AutoSmart", "db", "AutoSmart.sql")) == -1)
                 throw new InvalidOperationException("AutoSmart.sql failed to run on the SQL Server stand-in.");
         }
 
