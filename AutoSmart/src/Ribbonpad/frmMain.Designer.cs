@@ -327,7 +327,7 @@ namespace Ribbonpad
             this.buttonItem3.Name = "buttonItem3";
             this.buttonItem3.Text = "About Autosmart";
             this.buttonItem3.Visible = false;
-            this.buttonItem3.Click += new System.EventHandler(this.buttonItem1_Click);
+            this.buttonItem3.Click += new System.EventHandler(this.buttonItem3_Click);
             // 
             // buttonItem4
             // 

@@ -444,13 +444,13 @@ namespace Ribbonpad
             disposeExistingControl();
 
             progressBarItem.Increment(1);
-            UserControls.ParamReference location = new UserControls.ParamReference();
+            UserControls.ParamReference reference = new UserControls.ParamReference();
 
             progressBarItem.Increment(1);
-            location.Dock = DockStyle.Fill;
+            reference.Dock = DockStyle.Fill;
 
             progressBarItem.Increment(1);
-            splitContainer.Panel2.Controls.Add(location);
+            splitContainer.Panel2.Controls.Add(reference);
 
             progressBarItem.Increment(1);
             progressBarItem.Value = 0;
@@ -488,13 +488,13 @@ namespace Ribbonpad
             disposeExistingControl();
 
             progressBarItem.Increment(1);
-            UserControls.ParamCostListing maintenancejob = new UserControls.ParamCostListing();
+            UserControls.ParamCostListing costListing = new UserControls.ParamCostListing();
 
             progressBarItem.Increment(1);
-            maintenancejob.Dock = DockStyle.Fill;
+            costListing.Dock = DockStyle.Fill;
 
             progressBarItem.Increment(1);
-            splitContainer.Panel2.Controls.Add(maintenancejob);
+            splitContainer.Panel2.Controls.Add(costListing);
 
             progressBarItem.Increment(1);
             progressBarItem.Value = 0;
@@ -503,10 +503,7 @@ namespace Ribbonpad
 
         private void btnRptCategory_Click(object sender, EventArgs e)
         {
-            // The number picks the listing RptParam shows. Going by the button texts: 0
-            // categories, 1 colours, 2 countries, 3 grades, 4 locations, 5 makers, 7 states, 8
-            // status, 9 references. 6 is not passed from this form.
-            UserControls.RptParam report = new UserControls.RptParam(0);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_CATEGORY);
             // Report windows open modeless and outside Panel2. Several can be open at once, and
             // none replaces the current screen.
             report.Show();
@@ -514,25 +511,25 @@ namespace Ribbonpad
 
         private void btnRptColor_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(1);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_COLOR);
             report.Show();
         }
 
         private void btnRptCountry_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(2);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_COUNTRY);
             report.Show();
         }
 
         private void btnRptGrade_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(3);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_GRADE);
             report.Show();
         }
 
         private void btnRptMaker_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(5);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_MAKER);
             report.Show();
         }
 
@@ -545,25 +542,25 @@ namespace Ribbonpad
 
         private void btnRptLocation_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(4);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_LOCATION);
             report.Show();
         }
 
         private void btnRptReferences_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(9);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_REFERENCE);
             report.Show();
         }
 
         private void btnRptState_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(7);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_STATE);
             report.Show();
         }
 
         private void btnRptStatus_Click(object sender, EventArgs e)
         {
-            UserControls.RptParam report = new UserControls.RptParam(8);
+            UserControls.RptParam report = new UserControls.RptParam(UserControls.RptParam.PARAM_STATUS);
             report.Show();
 
         }
@@ -773,11 +770,10 @@ namespace Ribbonpad
             }
         }
 
-        private void buttonItem1_Click(object sender, EventArgs e)
+        private void buttonItem3_Click(object sender, EventArgs e)
         {
-            AutoSmart.Splash spl = new AutoSmart.Splash();
             // Show is modeless, so the splash stays open next to the main form.
-            spl.Show();
+            new AutoSmart.Splash().Show();
         }
 
         private void btnRptDailySalesman_Click(object sender, EventArgs e)
@@ -795,7 +791,7 @@ namespace Ribbonpad
             disposeExistingControl();
 
             progressBarItem.Increment(2);
-            AutoSmart.GenInvoice load = new AutoSmart.GenInvoice();
+            AutoSmart.GenInvoice invoiceDialog = new AutoSmart.GenInvoice();
 
             progressBarItem.Increment(2);
             // Reset before ShowDialog, which blocks until the dialog closes. Otherwise the status
@@ -805,9 +801,9 @@ namespace Ribbonpad
 
             // The report opens only on OK with a non-empty AutoID. Cancel or an empty id opens
             // nothing.
-            if (load.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(load.AutoID))
+            if (invoiceDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(invoiceDialog.AutoID))
             {
-                UserControls.RptSaleInvoice report = new UserControls.RptSaleInvoice(load.AutoID, load.InvoiceParams);
+                UserControls.RptSaleInvoice report = new UserControls.RptSaleInvoice(invoiceDialog.AutoID, invoiceDialog.InvoiceParams);
                 report.Show();
             }
         }
@@ -825,15 +821,15 @@ namespace Ribbonpad
             disposeExistingControl();
 
             progressBarItem.Increment(2);
-            AutoSmart.GenInvoice load = new AutoSmart.GenInvoice();
+            AutoSmart.GenInvoice invoiceDialog = new AutoSmart.GenInvoice();
 
             progressBarItem.Increment(2);
             progressBarItem.Value = 0;
             Loading(false);
 
-            if (load.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(load.AutoID))
+            if (invoiceDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(invoiceDialog.AutoID))
             {
-                UserControls.RptSaleInvoice report = new UserControls.RptSaleInvoice(load.AutoID, load.InvoiceParams);
+                UserControls.RptSaleInvoice report = new UserControls.RptSaleInvoice(invoiceDialog.AutoID, invoiceDialog.InvoiceParams);
                 report.Show();
             }
         }
@@ -849,15 +845,15 @@ namespace Ribbonpad
             progressBarItem.Increment(1);
 
             progressBarItem.Increment(2);
-            AutoSmart.GenInvoice load = new AutoSmart.GenInvoice(autoid);
+            AutoSmart.GenInvoice invoiceDialog = new AutoSmart.GenInvoice(autoid);
 
             progressBarItem.Increment(2);
             progressBarItem.Value = 0;
             Loading(false);
 
-            if (load.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(load.AutoID))
+            if (invoiceDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(invoiceDialog.AutoID))
             {
-                UserControls.RptSaleInvoice report = new UserControls.RptSaleInvoice(load.AutoID, load.InvoiceParams);
+                UserControls.RptSaleInvoice report = new UserControls.RptSaleInvoice(invoiceDialog.AutoID, invoiceDialog.InvoiceParams);
                 report.Show();
             }
         }

@@ -58,35 +58,34 @@ namespace AutoSmart.UserControls
             reportViewer.LocalReport.DataSources[0].Name = "AutoSmartDataSet_inv_parameters";
             reportViewer.LocalReport.DataSources[0].Value = this.inv_parametersBindingSource;
 
-            // The cases use literal values matching the PARAM_ constants. Any other value fills no
-            // table, so the report shows an empty list titled "Parameter".
+            // Any other value fills no table, so the report shows an empty list titled "Parameter".
             switch (ParamType)
             {
-                case 0:
+                case PARAM_CATEGORY:
                     this.inv_parametersTableAdapter.FillCategories(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Category";
                     break;
-                case 1:
+                case PARAM_COLOR:
                     this.inv_parametersTableAdapter.FillColors(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Color";
                     break;
-                case 2:
+                case PARAM_COUNTRY:
                     this.inv_parametersTableAdapter.FillCountry(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Country";
                     break;
-                case 3:
+                case PARAM_GRADE:
                     this.inv_parametersTableAdapter.FillGrades(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Grade";
                     break;
-                case 4:
+                case PARAM_LOCATION:
                     this.inv_parametersTableAdapter.FillLocations(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Location";
                     break;
-                case 5:
+                case PARAM_MAKER:
                     this.inv_parametersTableAdapter.FillMakers(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Auto Maker";
                     break;
-                case 6:
+                case PARAM_MODEL:
                     // The report matches data sources by name, so this name must equal the dataset
                     // name that Model.rdlc expects.
                     reportViewer.LocalReport.ReportEmbeddedResource = "AutoSmart.Reports.Model.rdlc";
@@ -95,15 +94,15 @@ namespace AutoSmart.UserControls
                     reportViewer.LocalReport.DataSources[0].Value = this.invautomodelsvBindingSource;
                     strParameter = "Model";
                     break;
-                case 9:
+                case PARAM_REFERENCE:
                     this.inv_parametersTableAdapter.FillReferences(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Reference";
                     break;
-                case 7:
+                case PARAM_STATE:
                     this.inv_parametersTableAdapter.FillStates(this.autoSmartDataSet.inv_parameters);
                     strParameter = "State";
                     break;
-                case 8:
+                case PARAM_STATUS:
                     this.inv_parametersTableAdapter.FillStatus(this.autoSmartDataSet.inv_parameters);
                     strParameter = "Status";
                     break;

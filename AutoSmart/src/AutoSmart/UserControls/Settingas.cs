@@ -35,15 +35,15 @@ namespace AutoSmart.UserControls
             "AutoSmart" + " TO DISK = @backupFile WITH COPY_ONLY";
 
                 using (SqlConnection sqlConnection = new SqlConnection(AutoSmart.Properties.Settings.Default.AutoSmartConnectionString))
-                using (SqlCommand  backupComdString = new SqlCommand(backupCommand ,sqlConnection ))
+                using (SqlCommand  command = new SqlCommand(backupCommand ,sqlConnection ))
                 {
                     // SQL Server opens this path itself, so it names a file on the server's
                     // machine that the service account must be able to write.
-                    backupComdString.Parameters.AddWithValue("@backupFile", saveFileDialog.FileName);
+                    command.Parameters.AddWithValue("@backupFile", saveFileDialog.FileName);
                     // Zero means no time limit; a large backup can outlast the default 30 seconds.
-                    backupComdString.CommandTimeout = 0;
+                    command.CommandTimeout = 0;
                     sqlConnection.Open();
-                    backupComdString.ExecuteNonQuery();
+                    command.ExecuteNonQuery();
                 }
             }
             
