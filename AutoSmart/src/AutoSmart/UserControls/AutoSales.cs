@@ -393,7 +393,7 @@ namespace AutoSmart.UserControls
                 {
                     // Only whole numbers pass, so "15000.50" raises a FormatException. MaxLength 7
                     // keeps the text within Int32, so overflow cannot occur.
-                    int temp = Convert.ToInt32(this.sale_priceTextBox.Text);
+                    Convert.ToInt32(this.sale_priceTextBox.Text);
                 }
                 catch (FormatException)
                 {
@@ -425,7 +425,7 @@ namespace AutoSmart.UserControls
             SalePriceError.Visible = false;
         }
 
-        private void dataGridViewX1_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        private void gvSearchResult_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
             // Header cells have index -1 and are skipped. The bubble is kept in the cell's Tag.
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
@@ -655,7 +655,7 @@ namespace AutoSmart.UserControls
 
                 customer_idTextBox.Text = inv_contactsComboBox.SelectedValue.ToString();
 
-                salesTaxTableAdapter.FillTaxByCustomer(autoSmartDataSet.SalesTax, Convert.ToInt32(inv_contactsComboBox.SelectedValue)).ToString(); 
+                salesTaxTableAdapter.FillTaxByCustomer(autoSmartDataSet.SalesTax, Convert.ToInt32(inv_contactsComboBox.SelectedValue));
                 txtTax.Text = string.IsNullOrEmpty(taxLabel2.Text) ? "0" : taxLabel2.Text;
                 lblNetPrice.Text = calcNetPrice(); 
 
@@ -669,29 +669,25 @@ namespace AutoSmart.UserControls
         /// </summary>
         private string calcNetPrice()
         {
-            double salesTax, listPrice;
+            double taxRate, price;
             if (this.txtTax.Text != string.Empty && this.sale_priceTextBox.Text != string.Empty
-                && double.TryParse(this.txtTax.Text, out salesTax) && double.TryParse(this.sale_priceTextBox.Text, out listPrice))
+                && double.TryParse(this.txtTax.Text, out taxRate) && double.TryParse(this.sale_priceTextBox.Text, out price))
             {
 
                // A waived tax counts as a zero rate, so net equals the sale price. The rate shown
                // in txtTax is left unchanged.
-               salesTax = waiveTaxCheckBox.Checked ? 0 : salesTax;
-               salesTax = salesTax / 100;
+               taxRate = waiveTaxCheckBox.Checked ? 0 : taxRate;
+               taxRate = taxRate / 100;
 
-               double totalListPrice = listPrice + (listPrice * salesTax);
+               double netPrice = price + (price * taxRate);
 
                 // Rounded to whole units for the receipt dialog. Math.Round rounds midpoints to
                 // even, so 12780.5 becomes 12780 and 12781.5 becomes 12782.
-                this.salePrice = (int)Math.Round(totalListPrice, 0);
+                this.salePrice = (int)Math.Round(netPrice, 0);
                 
-                string sNetPrice = string.Format("{0:C}", totalListPrice);
+                txtTaxAmount.Text = (price * taxRate).ToString("C");
 
-                double dTax = listPrice * salesTax;
-
-                txtTaxAmount.Text = dTax.ToString("C");
-
-                return sNetPrice;
+                return string.Format("{0:C}", netPrice);
 
             }
 
@@ -742,13 +738,13 @@ namespace AutoSmart.UserControls
         /// </summary>
         private string Filter(string str)
         {
-            string o = "";
+            string digits = "";
             foreach (char c in str)
             {
                 if (Char.IsDigit(c))
-                    o += c;
+                    digits += c;
             }
-            return o;
+            return digits;
         }
 
         private void inv_auto_reference_vComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -2826,7 +2822,7 @@ namespace AutoSmart.UserControls
             this.gvSearchResult.TabStop = false;
             this.gvSearchResult.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvSearchResult_CellMouseLeave);
             this.gvSearchResult.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvSearchResult_CellDoubleClick);
-            this.gvSearchResult.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_CellMouseEnter);
+            this.gvSearchResult.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvSearchResult_CellMouseEnter);
             this.gvSearchResult.MouseLeave += new System.EventHandler(this.gvSearchResult_MouseLeave);
             // 
             // autoidDataGridViewTextBoxColumn
