@@ -588,7 +588,7 @@ namespace AutoSmart.UserControls
             this.reference_byTextBox.Name = "reference_byTextBox";
             this.reference_byTextBox.Size = new System.Drawing.Size(33, 20);
             this.reference_byTextBox.TabIndex = 4;
-            this.reference_byTextBox.TextChanged += new System.EventHandler(this.reference_toTextBox_TextChanged);
+            this.reference_byTextBox.TextChanged += new System.EventHandler(this.reference_byTextBox_TextChanged);
             // 
             // first_nameTextBox
             // 
@@ -637,7 +637,7 @@ namespace AutoSmart.UserControls
             this.inv_contact_type_vComboBox.Size = new System.Drawing.Size(161, 21);
             this.inv_contact_type_vComboBox.TabIndex = 3;
             this.inv_contact_type_vComboBox.ValueMember = "contact_type";
-            this.inv_contact_type_vComboBox.SelectedIndexChanged += new System.EventHandler(this.customerTypeComboBox_SelectedIndexChanged);
+            this.inv_contact_type_vComboBox.SelectedIndexChanged += new System.EventHandler(this.inv_contact_type_vComboBox_SelectedIndexChanged);
             // 
             // inv_auto_state_vBindingSource
             // 
@@ -1302,7 +1302,7 @@ namespace AutoSmart.UserControls
             this.Controls.Add(this.PanelEx);
             this.Name = "Contacts";
             this.Size = new System.Drawing.Size(1024, 633);
-            this.Load += new System.EventHandler(this.INVCONTACTS_Load);
+            this.Load += new System.EventHandler(this.Contacts_Load);
             ((System.ComponentModel.ISupportInitialize)(this.autoSmartDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inv_contactsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inv_contactsBindingNavigator)).EndInit();

@@ -41,7 +41,7 @@ namespace AutoSmart.UserControls
 
         #region Event Handlers
 
-        private void INVCONTACTS_Load(object sender, EventArgs e)
+        private void Contacts_Load(object sender, EventArgs e)
         {
             PopulateCodes();
             contact_idTextBox.Focus();
@@ -185,7 +185,7 @@ namespace AutoSmart.UserControls
             }
         }
 
-        private void customerTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void inv_contact_type_vComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             if (inv_contact_type_vComboBox.SelectedValue != null)
@@ -236,7 +236,7 @@ namespace AutoSmart.UserControls
             }
         }
 
-        private void reference_toTextBox_TextChanged(object sender, EventArgs e)
+        private void reference_byTextBox_TextChanged(object sender, EventArgs e)
         {
             if (reference_byTextBox.Text != string.Empty)
             {
@@ -449,11 +449,11 @@ namespace AutoSmart.UserControls
                 }
                 try
                 {
-                    string Id = contact_idTextBox.Text;
+                    string contactId = contact_idTextBox.Text;
                     // An empty id is a row that was never saved, so it is only removed locally.
-                    if (Id != string.Empty)
+                    if (contactId != string.Empty)
                     {
-                        inv_contactsTableAdapter.Delete(Convert.ToInt32(Id));
+                        inv_contactsTableAdapter.Delete(Convert.ToInt32(contactId));
                     }
                     // The current search-result row goes too when it is this contact.
                     DataRow row = ((DataRowView)inv_contactsBindingSource.Current).Row;
@@ -461,7 +461,7 @@ namespace AutoSmart.UserControls
                     // Already deleted in the database: the next Update must not send it again.
                     if (row.RowState == DataRowState.Deleted)
                         row.AcceptChanges();
-                    if (searchContactsBindingSource.Current != null && ((DataRowView)searchContactsBindingSource.Current)["contact_id"].ToString() == Id)
+                    if (searchContactsBindingSource.Current != null && ((DataRowView)searchContactsBindingSource.Current)["contact_id"].ToString() == contactId)
                     {
                         searchContactsBindingSource.RemoveCurrent();
                     }
