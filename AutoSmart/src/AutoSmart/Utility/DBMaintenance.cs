@@ -16,11 +16,10 @@ namespace AutoSmart.Utility
         {
             try
             {
-                string ConnStr = ConnectionString;
-                using (SqlConnection Conn = new SqlConnection(ConnStr))
+                using (SqlConnection Conn = new SqlConnection(ConnectionString))
                 {
                     Conn.Open();
-                    string DBName = Conn.Database.ToString();
+                    string DBName = Conn.Database;
 
                     ServerConnection Svr = new ServerConnection(Conn);
                     Server MyServ = new Server(Svr);
@@ -70,7 +69,7 @@ namespace AutoSmart.Utility
             // GO is a client batch separator, not T-SQL, so each line beginning with GO splits the
             // script into separate batches.
             Regex rx = new Regex("^GO", RegexOptions.IgnoreCase | RegexOptions.Multiline);
-            string[] lines = rx.Split(script);
+            string[] batches = rx.Split(script);
 
 
             SqlTransaction tran = conn.BeginTransaction();
@@ -79,13 +78,13 @@ namespace AutoSmart.Utility
                 cmd.Connection = conn;
                 cmd.Transaction = tran; 
 
-                foreach (string line in lines)
+                foreach (string batch in batches)
                 {
                     // Zero-length pieces are skipped; a script starting with GO yields an empty
                     // first piece.
-                    if (line.Length > 0)
+                    if (batch.Length > 0)
                     {
-                        cmd.CommandText = line;
+                        cmd.CommandText = batch;
                         cmd.CommandType = CommandType.Text;
                         try
                         {
@@ -117,13 +116,12 @@ namespace AutoSmart.Utility
         {
             try
             {
-                string ConnStr = ConnectionString;
-                using (SqlConnection Conn = new SqlConnection(ConnStr))
+                using (SqlConnection Conn = new SqlConnection(ConnectionString))
                 {
                     Conn.Open();
                     // Capture the target name before switching; after ChangeDatabase,
                     // Conn.Database reports master.
-                    string DBName = Conn.Database.ToString();
+                    string DBName = Conn.Database;
                     // SQL Server cannot restore a database while this connection is using it, so
                     // the session moves to master first.
                     Conn.ChangeDatabase("master");

@@ -1,8 +1,3 @@
-#region
-
-
-#endregion
-
 namespace AutoSmart.Code.BO
 {
     /// <summary>

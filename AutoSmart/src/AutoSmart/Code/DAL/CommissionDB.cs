@@ -18,7 +18,7 @@ namespace AutoSmart.Code.DAL
             BO.Collection.CommissionList commissionList = GetList(commissionID, null, null, null, null);
             if (commissionList.Count > 0)
             {
-                commission = (BO.Commission)commissionList[0];
+                commission = commissionList[0];
             }
 
             return commission;
@@ -93,35 +93,35 @@ namespace AutoSmart.Code.DAL
 
         public static int Save(BO.Commission commission)
         {
-            SqlParameterCollection Params = new SqlCommand().Parameters;
+            SqlParameterCollection parameterList = new SqlCommand().Parameters;
 
             // A CommissionID of -1 marks a new record and is sent as NULL so the stored procedure
             // inserts rather than updates.
-            if (commission.CommissionID == -1) Params.Add("@CommissionID", System.DBNull.Value); else Params.Add("@CommissionID", commission.CommissionID);
-            if (string.IsNullOrEmpty(commission.AutoID)) Params.Add("@AutoID", System.DBNull.Value); else Params.Add("@AutoID", commission.AutoID);
-            if (string.IsNullOrEmpty(commission.Payee)) Params.Add("@Payee", System.DBNull.Value); else Params.Add("@Payee", commission.Payee);
-            Params.Add("@Amount", commission.Amount);
+            if (commission.CommissionID == -1) parameterList.Add("@CommissionID", System.DBNull.Value); else parameterList.Add("@CommissionID", commission.CommissionID);
+            if (string.IsNullOrEmpty(commission.AutoID)) parameterList.Add("@AutoID", System.DBNull.Value); else parameterList.Add("@AutoID", commission.AutoID);
+            if (string.IsNullOrEmpty(commission.Payee)) parameterList.Add("@Payee", System.DBNull.Value); else parameterList.Add("@Payee", commission.Payee);
+            parameterList.Add("@Amount", commission.Amount);
 
             // The return-value parameter has no name; it is identified by its Direction alone.
-            DbParameter returnValuePram = (new SqlCommand()).CreateParameter();
-            returnValuePram.Direction = ParameterDirection.ReturnValue;
-            Params.Add(returnValuePram);
+            DbParameter returnValue = (new SqlCommand()).CreateParameter();
+            returnValue.Direction = ParameterDirection.ReturnValue;
+            parameterList.Add(returnValue);
 
             Int32 commissionID = 0;
             using (SqlConnection conn = new SqlConnection(AppConfiguration.ConnectionString))
             {
                 // The parameters are copied out and the collection cleared so they no longer
                 // belong to the scratch command and can be attached to the command SqlHelper
-                // builds; returnValuePram is the same object in the array, so its Value is still
+                // builds; returnValue is the same object in the array, so its Value is still
                 // readable afterwards.
-                SqlParameter[] prams = new SqlParameter[Params.Count];
-                Params.CopyTo(prams, 0);
-                Params.Clear();
-                SqlHelper.ExecuteNonQuery(conn, CommandType.StoredProcedure, "UpsertCommission", prams);
+                SqlParameter[] parameters = new SqlParameter[parameterList.Count];
+                parameterList.CopyTo(parameters, 0);
+                parameterList.Clear();
+                SqlHelper.ExecuteNonQuery(conn, CommandType.StoredProcedure, "UpsertCommission", parameters);
                 // The return value is read only after the call completes; the stored procedure's
                 // return value is taken as the saved row's ID, including for a new row, and is
                 // also written back onto the passed commission.
-                commissionID = Convert.ToInt32(returnValuePram.Value);
+                commissionID = Convert.ToInt32(returnValue.Value);
             }
 
             commission.CommissionID = commissionID;

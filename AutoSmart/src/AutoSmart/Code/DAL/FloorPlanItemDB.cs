@@ -57,30 +57,30 @@ namespace AutoSmart.Code.DAL
 
         public static int Save(BO.FloorPlanItem floorPlanItem)
         {
-            SqlParameterCollection Params = new SqlCommand().Parameters;
+            SqlParameterCollection parameterList = new SqlCommand().Parameters;
 
             // A FloorPlanItemID of -1 marks a new item: sent as NULL, the procedure inserts it.
-            if (floorPlanItem.FloorPlanItemID == -1) Params.Add("@FloorPlanItemID", System.DBNull.Value); else Params.Add("@FloorPlanItemID", floorPlanItem.FloorPlanItemID);
-            if (string.IsNullOrEmpty(floorPlanItem.AutoID)) Params.Add("@AutoID", System.DBNull.Value); else Params.Add("@AutoID", floorPlanItem.AutoID);
-            if (!floorPlanItem.Date.HasValue) Params.Add("@Date", System.DBNull.Value); else Params.Add("@Date", floorPlanItem.Date);
-            if (string.IsNullOrEmpty(floorPlanItem.ItemType)) Params.Add("@ItemType", System.DBNull.Value); else Params.Add("@ItemType", floorPlanItem.ItemType);
-            if (string.IsNullOrEmpty(floorPlanItem.FeeDescription)) Params.Add("@FeeDescription", System.DBNull.Value); else Params.Add("@FeeDescription", floorPlanItem.FeeDescription);
-            if (!floorPlanItem.Debit.HasValue) Params.Add("@Debit", System.DBNull.Value); else Params.Add("@Debit", floorPlanItem.Debit);
-            if (!floorPlanItem.Credit.HasValue) Params.Add("@Credit", System.DBNull.Value); else Params.Add("@Credit", floorPlanItem.Credit);
+            if (floorPlanItem.FloorPlanItemID == -1) parameterList.Add("@FloorPlanItemID", System.DBNull.Value); else parameterList.Add("@FloorPlanItemID", floorPlanItem.FloorPlanItemID);
+            if (string.IsNullOrEmpty(floorPlanItem.AutoID)) parameterList.Add("@AutoID", System.DBNull.Value); else parameterList.Add("@AutoID", floorPlanItem.AutoID);
+            if (!floorPlanItem.Date.HasValue) parameterList.Add("@Date", System.DBNull.Value); else parameterList.Add("@Date", floorPlanItem.Date);
+            if (string.IsNullOrEmpty(floorPlanItem.ItemType)) parameterList.Add("@ItemType", System.DBNull.Value); else parameterList.Add("@ItemType", floorPlanItem.ItemType);
+            if (string.IsNullOrEmpty(floorPlanItem.FeeDescription)) parameterList.Add("@FeeDescription", System.DBNull.Value); else parameterList.Add("@FeeDescription", floorPlanItem.FeeDescription);
+            if (!floorPlanItem.Debit.HasValue) parameterList.Add("@Debit", System.DBNull.Value); else parameterList.Add("@Debit", floorPlanItem.Debit);
+            if (!floorPlanItem.Credit.HasValue) parameterList.Add("@Credit", System.DBNull.Value); else parameterList.Add("@Credit", floorPlanItem.Credit);
 
-            DbParameter returnValuePram = (new SqlCommand()).CreateParameter();
-            returnValuePram.Direction = ParameterDirection.ReturnValue;
-            Params.Add(returnValuePram);
+            DbParameter returnValue = (new SqlCommand()).CreateParameter();
+            returnValue.Direction = ParameterDirection.ReturnValue;
+            parameterList.Add(returnValue);
 
             Int32 floorPlanItemID = 0;
             using (SqlConnection conn = new SqlConnection(AppConfiguration.ConnectionString))
             {
                 // Copied out and cleared: a parameter belongs to one collection at a time.
-                SqlParameter[] prams = new SqlParameter[Params.Count];
-                Params.CopyTo(prams, 0);
-                Params.Clear();
-                SqlHelper.ExecuteNonQuery(conn, CommandType.StoredProcedure, "UpsertFloorPlanItem", prams);
-                floorPlanItemID = Convert.ToInt32(returnValuePram.Value);
+                SqlParameter[] parameters = new SqlParameter[parameterList.Count];
+                parameterList.CopyTo(parameters, 0);
+                parameterList.Clear();
+                SqlHelper.ExecuteNonQuery(conn, CommandType.StoredProcedure, "UpsertFloorPlanItem", parameters);
+                floorPlanItemID = Convert.ToInt32(returnValue.Value);
             }
 
             floorPlanItem.FloorPlanItemID = floorPlanItemID;
