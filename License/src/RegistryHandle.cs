@@ -189,14 +189,14 @@ namespace License
 		/// <summary>
 		/// save Open with information
 		/// </summary>
-		/// <param name="extention">extention to be opened by application</param>
+		/// <param name="extension">extension to be opened by application</param>
 		/// <param name="FileType">file type used by OS</param>
 		/// <param name="ApplicationPath">odering the application to open</param>
-		public void SaveOpenWith(string extention, string FileType, string ApplicationPath )
+		public void SaveOpenWith(string extension, string FileType, string ApplicationPath )
 		{
 			try
 			{
-				rKey = getRegKeyFromClassesRoot("."+extention);
+				rKey = getRegKeyFromClassesRoot("."+extension);
 				rKey.SetValue("",FileType);
 				rKey.Close();
 				

@@ -145,19 +145,19 @@ namespace AutoSmart.Utility
             {
                 try
                 {
-                    ArrayList arrayList = new ArrayList();
+                    ArrayList files = new ArrayList();
                     this.rKey = this.getRegKeyFromCurrentUser("Recent Files\\a");
-                    int num = 0;
-                    string text;
+                    int index = 0;
+                    string file;
                     // Reading stops at the first missing index, so a gap such as file0, file2
                     // yields only file0.
-                    while ((text = (string)this.rKey.GetValue("file" + num)) != null)
+                    while ((file = (string)this.rKey.GetValue("file" + index)) != null)
                     {
-                        arrayList.Add(text);
-                        num++;
+                        files.Add(file);
+                        index++;
                     }
                     this.rKey.Close();
-                    return arrayList;
+                    return files;
                 }
                 catch (Exception ex)
                 {
@@ -175,11 +175,11 @@ namespace AutoSmart.Utility
                     this.rKey.DeleteSubKeyTree("Recent Files", false);
                     this.rKey.Close();
                     this.rKey = this.getRegKeyFromCurrentUser("Recent Files\\a");
-                    int num = 0;
-                    foreach (string text in value)
+                    int index = 0;
+                    foreach (string file in value)
                     {
-                        this.rKey.SetValue("file" + num.ToString(), text);
-                        num++;
+                        this.rKey.SetValue("file" + index.ToString(), file);
+                        index++;
                     }
                     this.rKey.Close();
                 }
@@ -207,13 +207,13 @@ namespace AutoSmart.Utility
             }
         }
 
-        public void SaveOpenWith(string extention, string FileType, string ApplicationPath)
+        public void SaveOpenWith(string extension, string FileType, string ApplicationPath)
         {
             try
             {
                 // The leading dot makes the default value of ".ext" name the file type, e.g. "pdf"
                 // with "MyDoc" sets .pdf to MyDoc.
-                this.rKey = this.getRegKeyFromClassesRoot("." + extention);
+                this.rKey = this.getRegKeyFromClassesRoot("." + extension);
                 this.rKey.SetValue("", FileType);
                 this.rKey.Close();
                 this.rKey = this.getRegKeyFromClassesRoot(FileType + "\\Shell\\open\\command");
